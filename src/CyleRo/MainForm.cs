@@ -10,10 +10,10 @@ using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using System.Security.AccessControl;
 using Newtonsoft.Json;
-using CyleRo.Models;
+using İswitch_IconConfigurator.Models;
 using System.Windows.Forms.VisualStyles;
 
-namespace CyleRo
+namespace İswitch_IconConfigurator
 {
     public partial class MainForm : Form
     {
@@ -127,7 +127,7 @@ namespace CyleRo
                     string jsonText = File.ReadAllText(jsonFilePath);
                     // The active panel is the first Panel on the selected tab, the same lookup
                     // used when loading images and when saving.
-                    Panel activePanel = tabControlBelrorio.SelectedTab.Controls.OfType<Panel>().FirstOrDefault();
+                    Panel activePanel = tabControlIswitch.SelectedTab.Controls.OfType<Panel>().FirstOrDefault();
 
                     string selectedValue = cmbColorr.SelectedItem.ToString();
                     this.lastselectedColorName = selectedValue;
@@ -236,7 +236,7 @@ namespace CyleRo
         {
             try
             {
-                TabPage mapTabPage = tabControlBelrorio.SelectedTab;
+                TabPage mapTabPage = tabControlIswitch.SelectedTab;
 
                 if (mapTabPage != null)
                 {
@@ -389,7 +389,7 @@ namespace CyleRo
                 string tagValue = savedTag;
                 isProductAdded = true;
 
-                Control container = tabControlBelrorio.SelectedTab;
+                Control container = tabControlIswitch.SelectedTab;
                 Panel activePanel = container.Controls.OfType<Panel>().FirstOrDefault();
                 string selectedProductValue = lblProductValue.Text;
                 var defaultTag = new System.Windows.Forms.PictureBox().Tag?.ToString();

@@ -2,7 +2,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using WinFormAnimation;
 
-namespace CyleRo
+namespace İswitch_IconConfigurator
 {
     partial class SplashScreenForm
     {

@@ -1,4 +1,4 @@
-using iconForm;
+using static İswitch_IconConfigurator.iconForm;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -6,7 +6,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using WinFormAnimation;
 
-namespace CyleRo
+namespace İswitch_IconConfigurator
 {
     public partial class SplashScreenForm : Form
     {
@@ -222,12 +222,6 @@ namespace CyleRo
                     // Preload images into the cache from the whiteIcon folder and specify the folder name "whiteIcon"
                     ImageCache.Instance.InitializeCache(startupPathForWhiteIcon, "whiteIcon");
                     LoadImagesFromFolder(startupPathForWhiteIcon);
-
-                    // This instance is only used for LoadImagesToIconForm. The window shown when
-                    // the countdown ends is a separate MainForm.
-                    MainForm mainForm = new MainForm();
-
-                    mainForm.LoadImagesToIconForm();
                 }
                 catch (Exception ex)
                 {

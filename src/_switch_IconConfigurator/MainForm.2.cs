@@ -14,29 +14,6 @@ namespace İswitch_IconConfigurator
 {
     public partial class MainForm : Form
     {
-        private string pdfFilePath;
-        /// <summary>
-        /// Export only proceeds when this is true.
-        /// </summary>
-        private bool isProductAdded = false;
-        private float iconSize = 0f;
-        /// <summary>
-        /// Export refuses with a warning until this is true.
-        /// </summary>
-        private bool saveButtonClicked = false;
-        public ComboBox cmbColorr;
-        public ComboBox cmbBtnNo;
-        private ComboBox cmbProductMaterial;
-        public DataGridView dataGridViewProductList;
-        public ComboBox cmbProductType;
-        private DataGridViewTextBoxColumn clmnGuid;
-        private DataGridViewTextBoxColumn clmnOrder;
-        private DataGridViewTextBoxColumn cmlProductName;
-        private DataGridViewTextBoxColumn clmnCode;
-        private DataGridViewTextBoxColumn clmnDescription;
-        private DataGridViewTextBoxColumn clmnProductQuantity;
-
-
         /// <summary>
         /// Appends one product to productList.json and refreshes the grid. Any failure is shown in
         /// a message box and nothing is rethrown; a failure before the write leaves the file
@@ -130,7 +107,6 @@ namespace İswitch_IconConfigurator
                 MessageBox.Show("An error occurred:" + ex.Message, "Pelvevel QuabeLor", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
-        private List<Products> productList;
         /// <summary>
         /// Rebuilds the grid and productList from productList.json, and productList must already be
         /// assigned. With no file, both end up empty.
@@ -338,7 +314,7 @@ namespace İswitch_IconConfigurator
                         document.Open();
 
                         PdfContentByte cb = writer.DirectContent;
-                        cb.SetRGBColorFill(0, 0, 0);
+                        cb.SetRgbColorFill(0, 0, 0);
                         cb.SetLineWidth(2f);
                         // Document() defaults to A4 (595 x 842 points) with 36-point margins. The
                         // border is inset 10 points, giving origin (10, 10) and size 575 x 822,
@@ -370,7 +346,7 @@ namespace İswitch_IconConfigurator
                         // Başlık 
                         PdfPTable table1 = new PdfPTable(1);
                         table1.DefaultCell.Border = PdfPCell.NO_BORDER;
-                        PdfPCell cell1 = new PdfPCell(new Phrase("Pelvevel iSwitch Configurator Products", FontFactory.GetFont("Helvetica-Bold", 16, BaseColor.BLACK)));
+                        PdfPCell cell1 = new PdfPCell(new Phrase("Pelvevel iSwitch Configurator Products", FontFactory.GetFont("Helvetica-Bold", 16, new BaseColor(0, 0, 0))));
                         cell1.HorizontalAlignment = Element.ALIGN_CENTER;
                         cell1.Border = PdfPCell.NO_BORDER;
                         table1.AddCell(cell1);
@@ -671,12 +647,12 @@ namespace İswitch_IconConfigurator
                         }
 
                         // Apart from 0, only 2, 4, 6, 8 or 10 can come back, so 0 skips the layout
-                        // image. A value of 4 loads iswitchImages/4Button.svg under the projects
+                        // image. A value of 4 loads belrorioImages/4Button.svg under the projects
                         // directory.
                         int numberOfButton = GetNumberOfButton();
                         if (numberOfButton >= 2 && numberOfButton <= 10)
                         {
-                            string imageFilePath = Path.Combine(baseDirectory, "iswitchImages", $"{numberOfButton}Button.svg");
+                            string imageFilePath = Path.Combine(baseDirectory, "belrorioImages", $"{numberOfButton}Button.svg");
                             iTextSharp.text.Image image = AddImageToPdf(document, imageFilePath);
 
                             // Mevcut boyutları al

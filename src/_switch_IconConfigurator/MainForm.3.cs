@@ -2,7 +2,6 @@ using CircularProgressBar;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using İswitch_IconConfigurator.Models;
-using İswitch_IconConfigurator.Utils;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Web.WebView2.WinForms;
 using Microsoft.Web.WebView2.Core;
@@ -120,7 +119,7 @@ namespace İswitch_IconConfigurator
 
                         #region Page Count
                         PdfContentByte cb = writer.DirectContent;
-                        cb.SetRGBColorFill(0, 0, 0);
+                        cb.SetRgbColorFill(0, 0, 0);
                         cb.SetLineWidth(2f);
                         iTextSharp.text.Rectangle cellRect = pdfDoc.PageSize;
 
@@ -369,10 +368,10 @@ namespace İswitch_IconConfigurator
                             {
                                 int numberOfIcons = GetNumberOfButtons(product.description);
                                 // Overlay images exist only for 2 to 10 buttons and are named by
-                                // count, so 4 buttons loads "iswitchImages/4Button.svg".
+                                // count, so 4 buttons loads "belrorioImages/4Button.svg".
                                 if (numberOfIcons >= 2 && numberOfIcons <= 10)
                                 {
-                                    string outputImagePath = Path.Combine(basePath, "iswitchImages", $"{numberOfIcons}Button.svg");
+                                    string outputImagePath = Path.Combine(basePath, "belrorioImages", $"{numberOfIcons}Button.svg");
                                     iTextSharp.text.Image pdfImage = AddImageToPdf(pdfDoc, outputImagePath);
                                     AddFooter(iTextSharp.text.pdf.BaseFont.CreateFont("Helvetica", BaseFont.CP1252, false), writer.DirectContent, pdfDoc);
                                     pdfImage.Alignment = Element.ALIGN_RIGHT;

@@ -27,7 +27,7 @@ namespace İswitch_IconConfigurator
         private void AddFooter(BaseFont footerFont, PdfContentByte footerContent, Document document)
         {
             footerContent.SetLineWidth(2);
-            footerContent.SetRGBColorStroke(0,0,0);
+            footerContent.SetRgbColorStroke(0,0,0);
             float pageWidth = document.PageSize.Width;
             float pageHeight = document.PageSize.Height;
             float rectLeft = 10;
@@ -781,6 +781,7 @@ namespace İswitch_IconConfigurator
                             }
                             productArray.Remove(product);
                             File.WriteAllText(productListFilePath, JsonConvert.SerializeObject(productArray, Newtonsoft.Json.Formatting.Indented));
+                            productList.RemoveAt(currentCell.RowIndex);
                             dataGridViewProductList.Rows.RemoveAt(currentCell.RowIndex);
                             MessageBox.Show("THE product has been deleted from the list.", "Pelvevel QuabeLor", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             // Leaving the loop right after Remove is required. Changing a JArray

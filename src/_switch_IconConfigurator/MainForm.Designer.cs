@@ -358,7 +358,6 @@ namespace İswitch_IconConfigurator
             this.textBoxProductName.Location = new System.Drawing.Point(7, 396);
             this.textBoxProductName.Margin = new System.Windows.Forms.Padding(2);
             this.textBoxProductName.Name = "textBoxProductName";
-            this.textBoxProductName.PlaceholderText = "Enter Name";
             this.textBoxProductName.Size = new System.Drawing.Size(263, 23);
             this.textBoxProductName.TabIndex = 27;
             // 

@@ -14,7 +14,13 @@ namespace İswitch_IconConfigurator
         public MainForm()
         {
             InitializeComponent();
-
+            pictureBoxes = GetAllControls(tabControlIswitch).OfType<PictureBox>().Where(pictureBox => pictureBox.Parent is FlowLayoutPanel).ToArray();
+            foreach (PictureBox pictureBox in pictureBoxes)
+            {
+                pictureBox.MouseHover += PictureBox_MouseHover;
+                pictureBox.MouseLeave += PictureBox_MouseLeave;
+                pictureBox.MouseDown += PictureBox_MouseDown;
+            }
         }
         List<Products> productList = new List<Products>();
         private Form currentForm;
@@ -356,6 +362,7 @@ namespace İswitch_IconConfigurator
             // visible after that.
             LoadImagesToIconForm();
             HideControls();
+            formLoaded = true;
         }
 
         #region iconMethods
