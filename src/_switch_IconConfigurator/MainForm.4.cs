@@ -736,7 +736,6 @@ namespace İswitch_IconConfigurator
             string fileName = productList[currentCell.RowIndex].pngFilename;
             ShowImage(fileName);
             GC.Collect();
-            GC.WaitForFullGCComplete();
         }
         /// <summary>
         /// Finds the product by the guid shown in the grid, deletes its PNG and SVG files, and
