@@ -1,4 +1,4 @@
-using System.Collections;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -14,6 +14,10 @@ namespace Tests
             Configure(1, "4 Button", "Aluminium", "Gold");
         }
 
+        private List<PictureBoxInfo> Icons => (List<PictureBoxInfo>)Ui.Field(mainForm, "pictureBoxInfoList");
+
+        private List<TextInfo> Texts => (List<TextInfo>)Ui.Field(mainForm, "textInfoList");
+
         [Fact]
         public void AnIconIsDrawnOnTheChosenButtonAndRecordedWithItsNumber()
         {
@@ -24,7 +28,7 @@ namespace Tests
             Bitmap image = (Bitmap)box.Image;
             Assert.Equal(Color.Black.ToArgb(), image.GetPixel(box.Width / 2, box.Height / 2).ToArgb());
             Assert.Equal(0, image.GetPixel(0, 0).A);
-            PictureBoxInfo info = Assert.Single(((IEnumerable)Ui.Field(mainForm, "pictureBoxInfoList")).Cast<PictureBoxInfo>());
+            PictureBoxInfo info = Assert.Single(Icons);
             Assert.Equal(("lamp_black.png", 40, 3), (info.IconName, info.TargetSize, info.iconButtonOrder));
         }
 
@@ -44,7 +48,7 @@ namespace Tests
 
             Bitmap image = (Bitmap)box.Image;
             Assert.Contains(Enumerable.Range(0, image.Width).SelectMany(x => Enumerable.Range(0, image.Height).Select(y => image.GetPixel(x, y))), pixel => pixel.R > 200 && pixel.G < 60 && pixel.A > 200);
-            TextInfo info = Assert.Single(((IEnumerable)Ui.Field(mainForm, "textInfoList")).Cast<TextInfo>());
+            TextInfo info = Assert.Single(Texts);
             Assert.Equal(("ON\r\nLIGHT", 1), (info.Text, info.iconButtonOrder));
         }
 
@@ -62,8 +66,8 @@ namespace Tests
             });
 
             Assert.NotNull(box.Image);
-            Assert.Equal("blind_black.png", ((IEnumerable)Ui.Field(mainForm, "pictureBoxInfoList")).Cast<PictureBoxInfo>().Single().IconName);
-            Assert.Equal("BLIND", ((IEnumerable)Ui.Field(mainForm, "textInfoList")).Cast<TextInfo>().Single().Text);
+            Assert.Equal("blind_black.png", Icons.Single().IconName);
+            Assert.Equal("BLIND", Texts.Single().Text);
         }
 
         [Fact]
