@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -19,7 +20,8 @@ namespace Tests
         [Fact]
         public void SaveAppendsTheEntryWritesItsPicturesAndFillsTheGrid()
         {
-            PlaceIcon(Find<PictureBox>("pictureBox4Btn1"), "lamp_black.png", 50);
+            PictureBox box = Find<PictureBox>("pictureBox4Btn1");
+            PlaceIcon(box, "lamp_black.png", 50);
 
             Save("Kitchen", 3);
 
@@ -28,7 +30,13 @@ namespace Tests
             Assert.Equal("iswitch+ 4 Button Aluminium Gold", (string)entry["description"]);
             Assert.Equal("lamp_black.png", (string)entry["iconSize"].Single()["IconName"]);
             Assert.True(File.Exists(Path.Combine(Ui.Projects, "iconImages", (string)entry["svgFilename"])));
-            Assert.True(File.Exists(Path.Combine(Ui.Projects, "subImages", (string)entry["imageid"])));
+            using (Bitmap faceplate = new Bitmap(Path.Combine(Application.StartupPath, "images", "Gold.png")))
+            using (Bitmap picture = new Bitmap(Path.Combine(Ui.Projects, "subImages", (string)entry["imageid"])))
+            {
+                // A quarter into the box, off the centred icon, within the layout panel.
+                Point inPanel = box.Parent.Location + (Size)box.Location + new Size(box.Width / 4, box.Height / 4);
+                Assert.Equal(faceplate.GetPixel(0, 0), picture.GetPixel(inPanel.X, inPanel.Y));
+            }
             Assert.Equal(new object[] { 1, "Kitchen", "IP-4B-AL-G", "3" }, new[] { "clmnOrder", "cmlProductName", "clmnCode", "clmnProductQuantity" }.Select(column => Grid.Rows[0].Cells[column].Value));
         }
 

@@ -489,6 +489,7 @@ namespace İswitch_IconConfigurator
                         // 400x300 panel gives an 800x600 capture that is drawn into 520x500.
                         Bitmap controlBitmap = new Bitmap(panel.Width * 2, panel.Height * 2);
                         panel.DrawToBitmap(controlBitmap, new Rectangle(0, 0, controlBitmap.Width, controlBitmap.Height));
+                        DrawPictureBoxesToBitmap(panel, controlBitmap);
 
                         Rectangle destRect = new Rectangle(0, 0, pageWidth, pageHeight);
                         graphics.DrawImage(controlBitmap, destRect);
@@ -548,6 +549,24 @@ namespace İswitch_IconConfigurator
             return allControls;
         }
         /// <summary>
+        /// Draws the panel's picture boxes onto the bitmap the panel was just drawn into, each at its place.
+        /// </summary>
+        private void DrawPictureBoxesToBitmap(Panel panel, Bitmap panelImage)
+        {
+            // Mono's DrawToBitmap paints the control alone, without its children.
+            using (Graphics graphics = Graphics.FromImage(panelImage))
+            {
+                foreach (PictureBox box in GetAllControls(panel).OfType<PictureBox>())
+                {
+                    using (Bitmap boxImage = new Bitmap(box.Width, box.Height))
+                    {
+                        box.DrawToBitmap(boxImage, new Rectangle(0, 0, box.Width, box.Height));
+                        graphics.DrawImage(boxImage, panel.RectangleToClient(box.RectangleToScreen(box.ClientRectangle)));
+                    }
+                }
+            }
+        }
+        /// <summary>
 /// Generates an image from the panel and saves it as a PNG in the specified folder path.
 /// </summary>
 /// <param name="panel">The panel to convert into an image</param>
@@ -564,6 +583,7 @@ namespace İswitch_IconConfigurator
                 {
                     graphics.SmoothingMode = SmoothingMode.AntiAlias;
                     panel.DrawToBitmap(panelImage, new Rectangle(0, 0, panel.Width, panel.Height)); // drawtoBitmap
+                    DrawPictureBoxesToBitmap(panel, panelImage);
 
                     string panelImageName = System.IO.Path.GetFileName(subFolderPath);
                     panelImage.Save(subFolderPath, ImageFormat.Png);

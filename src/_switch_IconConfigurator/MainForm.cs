@@ -19,7 +19,7 @@ namespace İswitch_IconConfigurator
             {
                 pictureBox.MouseHover += PictureBox_MouseHover;
                 pictureBox.MouseLeave += PictureBox_MouseLeave;
-                pictureBox.MouseDown += PictureBox_MouseDown;
+                pictureBox.MouseClick += PictureBox_MouseDown;
             }
         }
         List<Products> productList = new List<Products>();
