@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -17,6 +19,13 @@ namespace Tests
             Assert.NotNull(Find<PictureBox>("pictureBox4Btn3").BackgroundImage);
             Assert.True(Find<TextBox>("textBoxProductName").Visible);
             Assert.True(Find<Button>("btnIconText").Visible);
+
+            // "Natural" is a colour of more than one material: the chosen material's faceplate shows.
+            Choose("cmbColorr", "Natural");
+            using (Bitmap natural = new Bitmap(Path.Combine(Application.StartupPath, "images", "Natural.png")))
+            {
+                Assert.Equal(natural.GetPixel(0, 0), ((Bitmap)Find<PictureBox>("pictureBox4Btn3").BackgroundImage).GetPixel(0, 0));
+            }
         }
 
         [Fact]

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -20,6 +21,9 @@ namespace Tests
             File.WriteAllText(Path.Combine(projects, "subImages", "old.png"), "old");
             int ring = 0, ticks = 0;
             bool splashVisible = true;
+            TextWriter console = Console.Out;
+            StringWriter log = new StringWriter();
+            Console.SetOut(log);
             using (Timer timer = new Timer { Interval = 100 })
             {
                 timer.Tick += (sender, e) =>
@@ -41,6 +45,7 @@ namespace Tests
                 timer.Start();
                 typeof(MainForm).Assembly.EntryPoint.Invoke(null, null);
             }
+            Console.SetOut(console);
 
             Assert.Equal(100, ring);
             Assert.False(splashVisible);
@@ -48,6 +53,7 @@ namespace Tests
             Assert.Empty(Directory.GetFiles(Path.Combine(projects, "subImages")));
             Assert.Equal("[]", File.ReadAllText(Path.Combine(projects, "productList", "productList.json")));
             Assert.Equal(5, Directory.GetFiles(Path.Combine(projects, "belrorioImages"), "*Button.svg").Length);
+            Assert.Single(log.ToString().Split('\n'), line => line.StartsWith("Preloading images from: "));
         }
     }
 }

@@ -144,12 +144,10 @@ namespace İswitch_IconConfigurator
                         {
                             foreach (var color in colors)
                             {
-                                // Colours are matched by name alone, across every product and
-                                // material in the catalogue. "Black" and "Natural" occur under
-                                // more than one material, so each matching entry loads its images
-                                // in catalogue order. A later match overwrites boxes set by an
-                                // earlier one.
-                                if (color["ColorValue"].ToString() == selectedColorr)
+                                // Colours are matched by name and by the chosen material.
+                                // "Black" and "Natural" occur under more than one material, and
+                                // only the chosen material's entry loads its images.
+                                if (color["ColorValue"].ToString() == selectedColorr && color["Material"].ToString() == lastSelectedMeterial)
                                 {
                                     var colorValue = color["ColorValue"].ToString();
                                     var material = color["Material"].ToString();
@@ -272,7 +270,9 @@ namespace İswitch_IconConfigurator
                                             if (File.Exists(imagePath))
                                             {
                                                 // Image.FromFile keeps the file open for as long as
-                                                // the image is alive.
+                                                // the image is alive, so the one it replaces is
+                                                // disposed.
+                                                pictureBox.BackgroundImage?.Dispose();
                                                 pictureBox.BackgroundImage = Image.FromFile(imagePath);
                                                 pictureBox.SizeMode = PictureBoxSizeMode.StretchImage;
                                             }
@@ -285,6 +285,7 @@ namespace İswitch_IconConfigurator
 
                                                 if (File.Exists(imagePath))
                                                 {
+                                                    pictureBox.BackgroundImage?.Dispose();
                                                     pictureBox.BackgroundImage = Image.FromFile(imagePath);
                                                     pictureBox.SizeMode = PictureBoxSizeMode.StretchImage;
                                                 }
@@ -308,6 +309,7 @@ namespace İswitch_IconConfigurator
                                         string imagePath = Path.Combine(isolicon, imageName);
                                         if (File.Exists(imagePath))
                                         {
+                                            pictureBox.BackgroundImage?.Dispose();
                                             pictureBox.BackgroundImage = Image.FromFile(imagePath);
                                             pictureBox.SizeMode = PictureBoxSizeMode.StretchImage;
                                         }
@@ -394,12 +396,11 @@ namespace İswitch_IconConfigurator
                 string selectedProductValue = lblProductValue.Text;
                 var defaultTag = new System.Windows.Forms.PictureBox().Tag?.ToString();
                 // This runs before any file is written and shows the quantity dialog. If no
-                // mapping matches, productid is null and the files are named ".svg", "(1).svg" and
-                // so on. The images are written even when the dialog was closed without
-                // confirming.
+                // mapping matches, or the dialog was closed without confirming, productid is null
+                // and no image is written.
                 string productid = LoadProductValueMapping(selectedProductValue, activePanel);
 
-                if (container != null && activePanel != null)
+                if (productid != null && container != null && activePanel != null)
                 {
                     string path = myDefs.ProjectsDirectory.FullName;
                     string currentDirectory = AppDomain.CurrentDomain.BaseDirectory;
@@ -493,6 +494,7 @@ namespace İswitch_IconConfigurator
 
                         Rectangle destRect = new Rectangle(0, 0, pageWidth, pageHeight);
                         graphics.DrawImage(controlBitmap, destRect);
+                        controlBitmap.Dispose();
 
                         using (var ms = new MemoryStream())
                         {
@@ -597,7 +599,7 @@ namespace İswitch_IconConfigurator
 /// </summary>
 /// <param name="selectedProductValue">The selected product value</param>
 /// <param name="activePanel">The active panel on the UI</param>
-/// <returns>The ID of the selected product from the product value mapping</returns>
+/// <returns>The ID of the selected product from the product value mapping, or null when no entry was saved</returns>
         public string LoadProductValueMapping(string selectedProductValue, Panel activePanel)
         {
             try
@@ -669,8 +671,11 @@ namespace İswitch_IconConfigurator
 
                                 SaveToProductListJson(guid.ToString(), productId, productCode, productDecription, subFileName, selectedColor, selectedMaterial, IconName, IconPicture, TextPicture, productName, enteredQuantity);
                             }
-                            // The id is returned whether or not the entry was saved.
-                            return productId;
+                            // The id is returned only when the entry was saved, so the caller
+                            // writes no images for a closed dialog.
+                            string savedProductId = quantityForm.Button2Clicked ? productId : null;
+                            quantityForm.Dispose();
+                            return savedProductId;
                         }
                     }
                 }

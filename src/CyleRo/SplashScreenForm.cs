@@ -14,6 +14,7 @@ namespace İswitch_IconConfigurator
         private PictureBox mainPictureBox;
         private string _imageFolderPath;
         private List<byte[]> belrorioImagesMemoryCache;
+        private Task loadTask; // The one image load, started by the constructor and awaited by Load
 
         public SplashScreenForm()
         {
@@ -21,7 +22,7 @@ namespace İswitch_IconConfigurator
             // Overrides the designer value of 45 so the ring starts at 0.
             circularProgressBar1.Value = 0;
             AppSettingsUp();
-            LoadAndPlaceImagesAsync();
+            loadTask = LoadAndPlaceImagesAsync();
         }
 
         /// <summary>
@@ -233,12 +234,13 @@ namespace İswitch_IconConfigurator
           
         /// <summary>
         /// Event handlers must return void, hence async void. The await keeps the message loop
-        /// free, so timer ticks keep updating the ring during loading.
+        /// free, so timer ticks keep updating the ring during loading. It waits for the load the
+        /// constructor started, so the images are loaded once.
         /// </summary>
         private async void SplashScreen_Load(object sender, EventArgs e)
         {
             timer1.Start();
-         await LoadAndPlaceImagesAsync();         
+         await loadTask;         
         }
 
         private void LoadImagesFromFolder(string folderPath)
