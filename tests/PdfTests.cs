@@ -53,7 +53,23 @@ namespace Tests
             Assert.Contains("(Kitchen)", page);
             Assert.Contains("(3 piece lamp_black.png)", page);
             Assert.Contains("(Text Table)", page);
-            Assert.Equal(3, page.Split(new[] { " Do" }, System.StringSplitOptions.None).Length - 1);
+            Assert.Equal(3, Images(page));
+            // The layout drawing keeps its proportions: beside the fitted drawing the picture stays clear.
+            using (System.Drawing.Bitmap layout = new System.Drawing.Bitmap(Path.Combine(Ui.Projects, "belrorioImages", "4Button.png")))
+            {
+                Assert.Equal(0, layout.GetPixel(layout.Width - 10, layout.Height / 2).A);
+            }
+
+            // Without the product's picture the layout drawing still shows beside the logo.
+            File.Delete(Path.Combine(Ui.Projects, "iconImages", (string)Ui.ProductList().Last()["svgFilename"]));
+            File.Delete(pdfPath);
+            Ui.Answering(() => Ui.PressTool(mainForm, "btnExportPdf"), Ui.SaveAs(pdfPath));
+            Assert.Equal(2, Images(string.Concat(Pages())));
+        }
+
+        private static int Images(string page)
+        {
+            return page.Split(new[] { " Do" }, System.StringSplitOptions.None).Length - 1;
         }
 
         [Fact]
@@ -70,6 +86,7 @@ namespace Tests
             Assert.Contains("(IL-2B-PL-MW)", pages[1]);
             Assert.Contains("(Icon Name)", pages[pages.Length - 2]);
             Assert.Contains("(Total Icon Quantities)", pages.Last());
+            Assert.Contains("(lamp_black.png)", pages.Last());
             Assert.Contains("(Total Text Quantities)", pages.Last());
         }
 

@@ -67,6 +67,8 @@ namespace Tests
         [Fact]
         public void ViewShowsThePictureAndTheDetailsOfTheRow()
         {
+            Ui.Answering(() => Ui.PressTool(mainForm, "btnViewImage"), Ui.Message(messages));
+            Assert.StartsWith("An error occurred:", Assert.Single(messages));
             Save("Kitchen", 3);
             SelectRow(0);
             string info = null;

@@ -371,6 +371,9 @@ namespace İswitch_IconConfigurator
 
                         // MemoryStream'deki PictureBox İçeriğini iTextSharp Image Nesnesine Dönüştür
                         iTextSharp.text.Image pictureBoxImage = iTextSharp.text.Image.GetInstance(memoryStream.GetBuffer());
+                        logoPictureBox.Image.Dispose();
+                        logoPictureBox.Dispose();
+                        memoryStream.Dispose();
                         // ScaleToFit keeps the aspect ratio inside the 100 x 100 box.
                         pictureBoxImage.ScaleToFit(width, height); // Resmin boyutunu belirlemek için isteğe bağlı
                         pictureBoxImage.SetAbsolutePosition(x, y + 30); // PDF sayfasındaki konumu
@@ -620,6 +623,7 @@ namespace İswitch_IconConfigurator
                         // image on the right.
                         PdfPTable tabless34 = new PdfPTable(2);
                         tabless34.WidthPercentage = 100;
+                        tabless34.DefaultCell.Border = PdfPCell.NO_BORDER;
 
                         // JSON dosyasındaki son ürünü al
                         var lastsProduct = productArray.Last();
@@ -675,6 +679,9 @@ namespace İswitch_IconConfigurator
                         }
 
                         // Ana tabloyu PDF'ye ekleyin
+                        // A row that holds only one of the two images is completed first, or it
+                        // would not be drawn.
+                        tabless34.CompleteRow();
                         document.Add(tabless34);
                         PdfContentByte cb1 = writer.DirectContent;
                         cb1.BeginText();

@@ -57,6 +57,9 @@ namespace İswitch_IconConfigurator
             // JPEG has no alpha channel, so any transparency in Logo.png is flattened when the
             // logo is re-encoded.
             iTextSharp.text.Image imgLogo = iTextSharp.text.Image.GetInstance(ms.GetBuffer());
+            newpb.Image.Dispose();
+            newpb.Dispose();
+            ms.Dispose();
             imgLogo.ScaleToFit(imageWidth, imageHeight);
             // With an absolute position, every Add of imgLogo draws at the same spot on the
             // current page and does not move the text flow.
@@ -204,9 +207,9 @@ namespace İswitch_IconConfigurator
                         pdfDoc.Add(new Paragraph(" "));
 
                         #region Exporting icons and json to pdf
-                        // The icon table, the text table, both images, the closing logo and
-                        // itemNumber++ are all inside this check. A product whose iconSize is null
-                        // gets only the details table, and the next product reuses its number.
+                        // The icon table, the text table, both images and the closing logo are
+                        // all inside this check. A product whose iconSize is null gets only the
+                        // details table, and still counts for the next product's number.
                         if (product.iconSize != null)
                         {
                             JArray iconArray = product.iconSize;
@@ -392,6 +395,11 @@ namespace İswitch_IconConfigurator
                                         PdfPCell rightCell = new PdfPCell(pdfImage, true);
                                         rightCell.Border = 0;
                                         pageTable.AddCell(rightCell);
+                                        // The product image keeps its own row, and the overlay
+                                        // follows in the page-wide table.
+                                        imageTable.CompleteRow();
+                                        pdfDoc.Add(imageTable);
+                                        pdfDoc.Add(pageTable);
                                     }
                                     else
                                     {
@@ -403,12 +411,19 @@ namespace İswitch_IconConfigurator
                                 }
                             }
                             #endregion
+                            // With no overlay beside it, the product image's row is completed
+                            // and added here.
+                            if (imageTable.Rows.Count == 0)
+                            {
+                                imageTable.CompleteRow();
+                                pdfDoc.Add(imageTable);
+                            }
                             AddFooter(iTextSharp.text.pdf.BaseFont.CreateFont("Helvetica", BaseFont.CP1252, false), writer.DirectContent, pdfDoc);
                             pdfDoc.Add(imgLogo);
                             pdfDoc.Add(new Paragraph(" "));
                             pdfDoc.Add(new Paragraph(" "));
-                            itemNumber++;
                         }
+                        itemNumber++;
                     }
 
                     #region Adding Iconbuttons and Text to table
@@ -479,9 +494,9 @@ namespace İswitch_IconConfigurator
                             Phrase textPhrase = new Phrase();
                             foreach (JObject textSizeObject in product.TextSize)
                             {
-                                // Here each entry's TextSize must be a JSON array; a scalar throws
-                                // on the cast, although the text table above accepts scalars.
-                                var textNames = (JArray)textSizeObject["TextSize"];
+                                // A single TextSize value is read as a list of one, as the text
+                                // table above reads it.
+                                var textNames = textSizeObject["TextSize"] as JArray ?? new JArray(textSizeObject["TextSize"]);
                                 textPhrase.Add(new Chunk($"{product.ProductQuantity} piece", FontFactory.GetFont("Helvetica-Bold")));
                                 textPhrase.Add(new Chunk(Environment.NewLine)); // Add line break along with icon count
                                 foreach (var textName in textNames)
@@ -530,10 +545,9 @@ namespace İswitch_IconConfigurator
                     foreach (var jsontoken in jsonArray)
                     {
                         MainForm.Product product = ((JObject)jsontoken).ToObject<MainForm.Product>();
-                        // This pass reads iconSize and TextSize without null checks, so every
-                        // product must carry both, even as empty arrays. The per-product pages
-                        // above accept null for either.
-                        foreach (var jsonntoken in product.iconSize)
+                        // A missing iconSize or TextSize counts as empty, as on the per-product
+                        // pages above.
+                        foreach (var jsonntoken in product.iconSize ?? new JArray())
                         {
                             // Counts are keyed by icon name and size, so one icon at two sizes
                             // gives two rows. Example: "Wifi" at 24 is stored under "Wifi_24";
@@ -542,9 +556,9 @@ namespace İswitch_IconConfigurator
                             dictionaries[0][key] = dictionaries[0].ContainsKey(key) ? dictionaries[0][key] + product.ProductQuantity : product.ProductQuantity;
                         }
 
-                        foreach (var textSize in product.TextSize)
+                        foreach (var textSize in product.TextSize ?? new JArray())
                         {
-                            var textNames = (JArray)textSize["TextSize"];
+                            var textNames = textSize["TextSize"] as JArray ?? new JArray(textSize["TextSize"]);
                             var textNamesList = new List<string>();
 
 

@@ -84,12 +84,11 @@ namespace İswitch_IconConfigurator
 
                     foreach (KeyValuePair<string, int> quantityEntry in quantityDictionaries[tableIndex])
                     {
-                        // Keys must have the form name_size. For example, "Frame_4" gives the
-                        // cells "Frame" and "4". A key with no underscore makes keyParts[1] throw.
-                        // Any text after a second underscore is dropped.
+                        // Keys must have the form name_size, split at the last underscore. For
+                        // example, "lamp_black.png_4" gives the cells "lamp_black.png" and "4".
                         string[] keyParts = quantityEntry.Key.Split('_');
-                        table.AddCell(new PdfPCell(new Phrase(keyParts[0])));
-                        table.AddCell(new PdfPCell(new Phrase(keyParts[1])));
+                        table.AddCell(new PdfPCell(new Phrase(string.Join("_", keyParts.Take(keyParts.Length - 1)))));
+                        table.AddCell(new PdfPCell(new Phrase(keyParts.Last())));
                         table.AddCell(new PdfPCell(new Phrase(quantityEntry.Value.ToString())));
                     }
 
@@ -163,9 +162,9 @@ namespace İswitch_IconConfigurator
                 {
                     using (Graphics graphics = Graphics.FromImage(finalBitmap))
                     {
-                        // The fitted bitmap is drawn into the full 300×250 rectangle. Using the
-                        // 300×150 example above, it is stretched vertically to 250.
-                        graphics.DrawImage(bitmap, new Rectangle(0, 0, desiredWidth, desiredHeight));
+                        // The fitted bitmap is drawn at its own size in the top left corner, so
+                        // the 300×150 example above leaves the lower 100 pixels empty.
+                        graphics.DrawImage(bitmap, new Rectangle(0, 0, scaledWidth, scaledHeight));
                     }
                     finalBitmap.Save(pngImagePath, System.Drawing.Imaging.ImageFormat.Png);
                 }
@@ -309,7 +308,10 @@ namespace İswitch_IconConfigurator
                                 float y = (mainPictureBox.Height - trackBarValue) / 2;
                                 if (image.Width != trackBarValue || image.Height != trackBarValue)
                                 {
-                                    image = ResizeImage(image, trackBarValue, trackBarValue);
+                                    using (Image iconFile = image)
+                                    {
+                                        image = ResizeImage(iconFile, trackBarValue, trackBarValue);
+                                    }
                                 }
                                 string iconName = iconSave;
                                 savedTag = iconName;
@@ -325,6 +327,7 @@ namespace İswitch_IconConfigurator
                                 {
                                     g.DrawImage(image, x, y, trackBarValue, trackBarValue);
                                 }
+                                image.Dispose();
                                 PictureBoxInfo pictureBoxInfo = new PictureBoxInfo
                                 {
                                     FlowLayoutPanel = mainPictureBox.Parent as FlowLayoutPanel,
@@ -426,6 +429,8 @@ namespace İswitch_IconConfigurator
                                 float x = (resultImage.Width - textSize.Width) / 2;
                                 float y = (resultImage.Height - textSize.Height) / 2;
                                 g.DrawString(selectText, font, brush, x, y);
+                                font.Dispose();
+                                brush.Dispose();
                             }
                             mainPictureBox.Image = resultImage;
                             // Removing before adding keeps one text record per panel and picture
@@ -530,7 +535,10 @@ namespace İswitch_IconConfigurator
 
                                     if (image.Width != trackBarValue || image.Height != trackBarValue)
                                     {
-                                        image = new Bitmap(image, trackBarValue, trackBarValue);
+                                        using (Image iconFile = image)
+                                        {
+                                            image = new Bitmap(iconFile, trackBarValue, trackBarValue);
+                                        }
                                     }
 
                                     // If selectTextbox is empty, neither the icon nor the text is
@@ -555,6 +563,8 @@ namespace İswitch_IconConfigurator
                                                 // with t=50 the offset is y+27.
                                                 float yText = y + trackBarValue / 2 + 2;
                                                 g.DrawString(selectTextbox, font, brush, xText, yText);
+                                                font.Dispose();
+                                                brush.Dispose();
 
                                                 string pngname = iconSave;
                                                 pictureBoxInfoList.RemoveAll(info =>
@@ -594,7 +604,10 @@ namespace İswitch_IconConfigurator
 
                                     if (image.Width != trackBarValue || image.Height != trackBarValue)
                                     {
-                                        image = new Bitmap(image, trackBarValue, trackBarValue);
+                                        using (Image iconFile = image)
+                                        {
+                                            image = new Bitmap(iconFile, trackBarValue, trackBarValue);
+                                        }
                                     }
                                     if (selectTextbox != string.Empty)
                                     {
@@ -615,6 +628,8 @@ namespace İswitch_IconConfigurator
                                                 float yText = y + trackBarValue / 2 + 3;
 
                                                 g.DrawString(selectTextbox, font, brush, xText, yText);
+                                                font.Dispose();
+                                                brush.Dispose();
                                                 string pngname = iconSave;
                                                 pictureBoxInfoList.RemoveAll(info =>
                                                     info.FlowLayoutPanel == mainPictureBox.Parent &&
@@ -649,6 +664,7 @@ namespace İswitch_IconConfigurator
 
                                 mainPictureBox.Invalidate();
                             }
+                            image.Dispose();
                         }
                     }
                 }
@@ -729,13 +745,20 @@ namespace İswitch_IconConfigurator
         }
         private void btnViewImage_Click(object sender, EventArgs e)
         {
-            var currentCell = dataGridViewProductList.CurrentCell;
-            // The grid row index is used directly as an index into productList, so the two must
-            // keep the same order and count. With no current cell, this line throws outside any
-            // try.
-            string fileName = productList[currentCell.RowIndex].pngFilename;
-            ShowImage(fileName);
-            GC.Collect();
+            try
+            {
+                var currentCell = dataGridViewProductList.CurrentCell;
+                // The grid row index is used directly as an index into productList, so the two
+                // must keep the same order and count. With no current cell, this line throws into
+                // the catch below.
+                string fileName = productList[currentCell.RowIndex].pngFilename;
+                ShowImage(fileName);
+                GC.Collect();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("An error occurred:" + ex.Message, "Pelvevel QuabeLor", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
         /// <summary>
         /// Finds the product by the guid shown in the grid, deletes its PNG and SVG files, and
