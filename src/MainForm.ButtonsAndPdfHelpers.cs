@@ -1,15 +1,7 @@
-using Microsoft.Extensions.Configuration;
-using Microsoft.Web.WebView2.Core;
-using Markdig;
-using System.Runtime.InteropServices;
 using iTextSharp.text.pdf;
 using iTextSharp.text;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using System.IO.Compression;
-using System.Net.Http.Headers;
-using Microsoft.Web.WebView2.WinForms;
-using System.Globalization;
 using Svg;
 using Image = System.Drawing.Image;
 using Font = System.Drawing.Font;

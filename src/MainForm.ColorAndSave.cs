@@ -8,10 +8,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
-using System.Security.AccessControl;
-using Newtonsoft.Json;
 using İswitch_IconConfigurator.Models;
-using System.Windows.Forms.VisualStyles;
 
 namespace İswitch_IconConfigurator
 {

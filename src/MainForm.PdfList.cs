@@ -1,10 +1,6 @@
-using CircularProgressBar;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using İswitch_IconConfigurator.Models;
-using Microsoft.Extensions.Configuration;
-using Microsoft.Web.WebView2.WinForms;
-using Microsoft.Web.WebView2.Core;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
@@ -12,7 +8,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using WinFormAnimation;
 
 namespace İswitch_IconConfigurator
 {
