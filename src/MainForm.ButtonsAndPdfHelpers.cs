@@ -171,11 +171,11 @@ namespace İswitch_IconConfigurator
         /// </summary>
         private iTextSharp.text.Image GetHighResolutionPngImage(string svgFilePath)
         {
-            string subImagesPath = Path.Combine(myDefs.ProjectsDirectory.FullName, "productImages");
+            string productImagesPath = Path.Combine(myDefs.ProjectsDirectory.FullName, "productImages");
 
-            if (!Directory.Exists(subImagesPath))
+            if (!Directory.Exists(productImagesPath))
             {
-                Directory.CreateDirectory(subImagesPath);
+                Directory.CreateDirectory(productImagesPath);
             }
 
             int desiredWidth = 300;
@@ -192,7 +192,7 @@ namespace İswitch_IconConfigurator
                 }
                 // Every call writes to the same file name, so each call overwrites the PNG left by
                 // the previous one.
-                string pngFilePath = Path.Combine(subImagesPath, "temp_high_resolution.png");
+                string pngFilePath = Path.Combine(productImagesPath, "temp_high_resolution.png");
                 bitmap.Save(pngFilePath, System.Drawing.Imaging.ImageFormat.Png);
                 iTextSharp.text.Image image = iTextSharp.text.Image.GetInstance(pngFilePath);
                 // Level 1 is the lowest non-zero deflate setting. It favours speed over output
@@ -731,7 +731,7 @@ namespace İswitch_IconConfigurator
             // makes them end up hidden whatever the handler did.
             cmbProductType.SelectedIndex = 0;
             cmbBtnNo.Visible = false;
-            cmbColorr.Visible = false;
+            cmbColor.Visible = false;
             cmbProductMaterial.Visible = false;
             lblProductValue.Text = string.Empty;
         }

@@ -27,33 +27,33 @@ namespace İswitch_IconConfigurator
                 if (cmbProductMaterial.SelectedItem != null && cmbProductMaterial.SelectedItem.ToString() != "Choose")
                 {
                     string selectedMaterial = cmbProductMaterial.SelectedItem.ToString();
-                    this.lastSelectedMeterial = selectedMaterial;
+                    this.lastSelectedMaterial = selectedMaterial;
                     
-                    cmbColorr.Items.Clear();
+                    cmbColor.Items.Clear();
                     isProductAdded = false;
                     // Colour lists are chosen by position, not by text. Index 0 is the "Choose"
                     // entry, so reordering the material items changes which list each material
                     // gets.
                     if (cmbProductMaterial.SelectedIndex == 1)
                     {
-                        cmbColorr.Items.AddRange(new object[] { "Choose", "Rose Gold", "Midnight Blue", "Black", "Bronze", "Gold", "Natural" });
+                        cmbColor.Items.AddRange(new object[] { "Choose", "Rose Gold", "Midnight Blue", "Black", "Bronze", "Gold", "Natural" });
                     }
                     else if (cmbProductMaterial.SelectedIndex == 2)
                     {
-                        cmbColorr.Items.AddRange(new object[] { "Choose", "Anthracite Matt", "Glossy White", "Jet Black", "Matt White", "Metalic Gray" });
+                        cmbColor.Items.AddRange(new object[] { "Choose", "Anthracite Matt", "Glossy White", "Jet Black", "Matt White", "Metalic Gray" });
                     }
                     else if (cmbProductMaterial.SelectedIndex == 3)
                     {
-                        cmbColorr.Items.AddRange(new object[] { "Choose", "Black", "White" });
+                        cmbColor.Items.AddRange(new object[] { "Choose", "Black", "White" });
                     }
                     else if (cmbProductMaterial.SelectedIndex == 4)
                     {
-                        cmbColorr.Items.AddRange(new object[] { "Choose", "Natural", "Antique Bronze", "Antique Copper" });
+                        cmbColor.Items.AddRange(new object[] { "Choose", "Natural", "Antique Bronze", "Antique Copper" });
 
                     }
                     // This label has no colour part yet. UpdateProductValueLabel rebuilds it once
                     // a colour is chosen.
-                    lblProductValue.Text = lastSelectedProductType + " " + lastSelectedBtn + " " + lastSelectedProduct + " " + lastSelectedMeterial;
+                    lblProductValue.Text = lastSelectedProductType + " " + lastSelectedBtn + " " + lastSelectedProduct + " " + lastSelectedMaterial;
                     if (lastClickedPictureBox != null && lastClickedPictureBox.Image != null)
                     {
                         lastClickedPictureBox.Image = null;
@@ -61,17 +61,17 @@ namespace İswitch_IconConfigurator
                     // Clearing the items already leaves no selection. Resetting to -1 and then to
                     // 0 raises the colour handler for "Choose", which hides the name and button
                     // controls.
-                    if (cmbColorr.Items.Count > 0)
+                    if (cmbColor.Items.Count > 0)
                     {
-                        cmbColorr.SelectedIndex = -1;
+                        cmbColor.SelectedIndex = -1;
                     }
-                    cmbColorr.SelectedIndex = 0;
+                    cmbColor.SelectedIndex = 0;
                 }
                 // Index 0 is "Choose", so every downstream control stays hidden until a real
                 // material is picked.
                 if (cmbProductMaterial.SelectedIndex == 0)
                 {
-                    cmbColorr.Visible = false;
+                    cmbColor.Visible = false;
                     panel4.Visible = false;
                     textBoxProductName.Visible = false;
                     productNameLbl.Visible = false;
@@ -91,7 +91,7 @@ namespace İswitch_IconConfigurator
                     panel4.Visible = true;
                     textBoxProductName.Visible = false;
                     productNameLbl.Visible = false;
-                    cmbColorr.Visible = true;
+                    cmbColor.Visible = true;
                     pnlButtons.Visible = false;
                 }
             }
@@ -103,7 +103,7 @@ namespace İswitch_IconConfigurator
 /// <summary>
 /// Handles the selection change for the color combo box.
 /// </summary>
-        private void cmbColorr_SelectedIndexChanged(object sender, EventArgs e)
+        private void cmbColor_SelectedIndexChanged(object sender, EventArgs e)
         {
             try
             {
@@ -115,7 +115,7 @@ namespace İswitch_IconConfigurator
                 // This stays true only when "Choose" is selected; any other colour resets it to
                 // false below.
                 isProductAdded = true;
-                if (cmbColorr.SelectedItem != null && cmbColorr.SelectedItem.ToString() != "Choose")
+                if (cmbColor.SelectedItem != null && cmbColor.SelectedItem.ToString() != "Choose")
                 {
                    
                     // The catalogue is read and parsed again on every colour change. A missing or
@@ -126,13 +126,13 @@ namespace İswitch_IconConfigurator
                     // used when loading images and when saving.
                     Panel activePanel = tabControlIswitch.SelectedTab.Controls.OfType<Panel>().FirstOrDefault();
 
-                    string selectedValue = cmbColorr.SelectedItem.ToString();
-                    this.lastselectedColorName = selectedValue;
+                    string selectedValue = cmbColor.SelectedItem.ToString();
+                    this.lastSelectedColorName = selectedValue;
                     UpdateProductValueLabel();
                     
                     JArray jsonObject = JArray.Parse(jsonText);
                     isColorComboBoxSelected = true;
-                    string selectedColorr = cmbColorr.SelectedItem.ToString();
+                    string selectedColorr = cmbColor.SelectedItem.ToString();
 
                     foreach (var product in jsonObject)
                     {
@@ -144,7 +144,7 @@ namespace İswitch_IconConfigurator
                                 // Colours are matched by name and by the chosen material.
                                 // "Black" and "Natural" occur under more than one material, and
                                 // only the chosen material's entry loads its images.
-                                if (color["ColorValue"].ToString() == selectedColorr && color["Material"].ToString() == lastSelectedMeterial)
+                                if (color["ColorValue"].ToString() == selectedColorr && color["Material"].ToString() == lastSelectedMaterial)
                                 {
                                     var colorValue = color["ColorValue"].ToString();
                                     var material = color["Material"].ToString();
@@ -190,7 +190,7 @@ namespace İswitch_IconConfigurator
                 // This compares object references. It matches because the "Choose" items are the
                 // same string literal, which the runtime interns. A null selection falls to the
                 // else branch.
-                if (cmbColorr.SelectedItem == "Choose")
+                if (cmbColor.SelectedItem == "Choose")
                 {
                     textBoxProductName.Visible = false;
                     productNameLbl.Visible = false;
@@ -239,7 +239,7 @@ namespace İswitch_IconConfigurator
 
                     if (activePanel != null)
                     {
-                        string isolicon = Path.Combine(Application.StartupPath, "images");
+                        string imagesFolderPath = Path.Combine(Application.StartupPath, "images");
                         JArray jsonArray = buttonsMap as JArray;
                         if (jsonArray != null)
                         {
@@ -260,7 +260,7 @@ namespace İswitch_IconConfigurator
                                         {
                                             // Every box listed under one entry gets that entry's
                                             // single "Resim" image.
-                                            string imagePath = Path.Combine(isolicon, colorData["Resim"].ToString());
+                                            string imagePath = Path.Combine(imagesFolderPath, colorData["Resim"].ToString());
 
                                             // A missing image file is skipped silently, and the
                                             // box keeps its previous background.
@@ -278,7 +278,7 @@ namespace İswitch_IconConfigurator
                                         {
                                             foreach (var pictureBox in flowLayoutPanel.Controls.OfType<PictureBox>().Where(pb => pb.Name == imageName))
                                             {
-                                                string imagePath = Path.Combine(isolicon, colorData["Resim"].ToString());
+                                                string imagePath = Path.Combine(imagesFolderPath, colorData["Resim"].ToString());
 
                                                 if (File.Exists(imagePath))
                                                 {
@@ -296,14 +296,14 @@ namespace İswitch_IconConfigurator
                                 // filled.
                                 if (colorData["PictureboxİmageandValue"] != null)
                                 {
-                                    var pictureboxiMAGEVALUE = colorData["PictureboxİmageandValue"];
-                                    var pictureboxName = pictureboxiMAGEVALUE["PictureboxName"].ToString();
-                                    var imageName = pictureboxiMAGEVALUE["ImageName"].ToString();
+                                    var pictureboxImageValue = colorData["PictureboxİmageandValue"];
+                                    var pictureboxName = pictureboxImageValue["PictureboxName"].ToString();
+                                    var imageName = pictureboxImageValue["ImageName"].ToString();
 
                                     PictureBox pictureBox = activePanel.Controls.OfType<PictureBox>().FirstOrDefault(pb => pb.Name == pictureboxName);
                                     if (pictureBox != null)
                                     {
-                                        string imagePath = Path.Combine(isolicon, imageName);
+                                        string imagePath = Path.Combine(imagesFolderPath, imageName);
                                         if (File.Exists(imagePath))
                                         {
                                             pictureBox.BackgroundImage?.Dispose();
@@ -331,7 +331,7 @@ namespace İswitch_IconConfigurator
             // The label text is the key looked up in productValue.json, so its format must match
             // those entries exactly. Note that lastSelectedBtn and lastSelectedProduct are joined
             // here with no space between them.
-            string productValueText = lastSelectedProductType + " " + this.lastSelectedBtn + this.lastSelectedProduct + " " + this.lastSelectedMeterial  + " " + lastselectedColorName;
+            string productValueText = lastSelectedProductType + " " + this.lastSelectedBtn + this.lastSelectedProduct + " " + this.lastSelectedMaterial  + " " + lastSelectedColorName;
             lblProductValue.Text = productValueText;
         }
         
@@ -345,7 +345,7 @@ namespace İswitch_IconConfigurator
                 if (allowPictureBoxClick)
                 {
                     mainPictureBox = sender as PictureBox;
-                    if (cmbColorr.SelectedItem != null)
+                    if (cmbColor.SelectedItem != null)
                     {
                         btnIcon.Visible = true;
                         btnText.Visible = true;
@@ -369,7 +369,7 @@ namespace İswitch_IconConfigurator
             {
                 // A hidden combo means an earlier step is still on "Choose". Saving needs every
                 // step chosen and a product name.
-                if (cmbColorr.Visible == false ||
+                if (cmbColor.Visible == false ||
            cmbBtnNo.Visible == false ||
            cmbProductMaterial.Visible == false ||
            cmbProductType.SelectedIndex == 0)
@@ -636,7 +636,7 @@ namespace İswitch_IconConfigurator
                         if (id == productId)
                         {
                             string productCode = jsonObject["productCode"].ToString();
-                            string productDecription = jsonObject["productDecription"].ToString();
+                            string productDescription = jsonObject["productDecription"].ToString();
                             string path = myDefs.ProjectsDirectory.FullName;
                             string subImagesFolderPath = Path.Combine(path, "subImages");
                             Directory.CreateDirectory(subImagesFolderPath);
@@ -646,7 +646,7 @@ namespace İswitch_IconConfigurator
                             Directory.CreateDirectory(iconFolderPath);
                             string iconImagePath = Path.Combine(iconFolderPath, $"{productId}.svg");
                             string IconName = Path.GetFileName(iconImagePath);
-                            string selectedColor = this.cmbColorr.SelectedItem.ToString();
+                            string selectedColor = this.cmbColor.SelectedItem.ToString();
                             string selectedMaterial = this.cmbProductMaterial.SelectedItem.ToString();
                             // A fresh GUID per save lets the same configuration be added more than
                             // once as separate entries.
@@ -666,7 +666,7 @@ namespace İswitch_IconConfigurator
                             {
                                 int enteredQuantity = quantityForm.EnteredQuantity;
 
-                                SaveToProductListJson(guid.ToString(), productId, productCode, productDecription, subFileName, selectedColor, selectedMaterial, IconName, IconPicture, TextPicture, productName, enteredQuantity);
+                                SaveToProductListJson(guid.ToString(), productId, productCode, productDescription, subFileName, selectedColor, selectedMaterial, IconName, IconPicture, TextPicture, productName, enteredQuantity);
                             }
                             // The id is returned only when the entry was saved, so the caller
                             // writes no images for a closed dialog.

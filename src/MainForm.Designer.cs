@@ -36,7 +36,7 @@ namespace İswitch_IconConfigurator
             this.lblModulType = new System.Windows.Forms.Label();
             this.cmbProductMaterial = new System.Windows.Forms.ComboBox();
             this.cmbBtnNo = new System.Windows.Forms.ComboBox();
-            this.cmbColorr = new System.Windows.Forms.ComboBox();
+            this.cmbColor = new System.Windows.Forms.ComboBox();
             this.productSetting = new System.Windows.Forms.Label();
             this.panelChildForm = new System.Windows.Forms.Panel();
             this.pnlBottom = new System.Windows.Forms.Panel();
@@ -333,7 +333,7 @@ namespace İswitch_IconConfigurator
             this.pnlSettings.Controls.Add(this.lblModulType);
             this.pnlSettings.Controls.Add(this.cmbProductMaterial);
             this.pnlSettings.Controls.Add(this.cmbBtnNo);
-            this.pnlSettings.Controls.Add(this.cmbColorr);
+            this.pnlSettings.Controls.Add(this.cmbColor);
             this.pnlSettings.Controls.Add(this.productSetting);
             this.pnlSettings.Dock = System.Windows.Forms.DockStyle.Left;
             this.pnlSettings.Location = new System.Drawing.Point(0, 39);
@@ -527,16 +527,16 @@ namespace İswitch_IconConfigurator
             this.cmbBtnNo.Visible = false;
             this.cmbBtnNo.SelectedIndexChanged += new System.EventHandler(this.cmbBtnNo_SelectedIndexChanged);
             // 
-            // cmbColorr
+            // cmbColor
             // 
-            this.cmbColorr.BackColor = System.Drawing.SystemColors.ButtonHighlight;
-            this.cmbColorr.DropDownHeight = 105;
-            this.cmbColorr.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbColorr.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
-            this.cmbColorr.ForeColor = System.Drawing.Color.Black;
-            this.cmbColorr.FormattingEnabled = true;
-            this.cmbColorr.IntegralHeight = false;
-            this.cmbColorr.Items.AddRange(new object[] {
+            this.cmbColor.BackColor = System.Drawing.SystemColors.ButtonHighlight;
+            this.cmbColor.DropDownHeight = 105;
+            this.cmbColor.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbColor.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
+            this.cmbColor.ForeColor = System.Drawing.Color.Black;
+            this.cmbColor.FormattingEnabled = true;
+            this.cmbColor.IntegralHeight = false;
+            this.cmbColor.Items.AddRange(new object[] {
             "Choose",
             "Anthracite Matt",
             "Black",
@@ -551,12 +551,12 @@ namespace İswitch_IconConfigurator
             "Antique Bronze",
             "Antique Copper",
             "rose gold"});
-            this.cmbColorr.Location = new System.Drawing.Point(7, 316);
-            this.cmbColorr.Name = "cmbColorr";
-            this.cmbColorr.Size = new System.Drawing.Size(263, 23);
-            this.cmbColorr.TabIndex = 14;
-            this.cmbColorr.Visible = false;
-            this.cmbColorr.SelectedIndexChanged += new System.EventHandler(this.cmbColorr_SelectedIndexChanged);
+            this.cmbColor.Location = new System.Drawing.Point(7, 316);
+            this.cmbColor.Name = "cmbColor";
+            this.cmbColor.Size = new System.Drawing.Size(263, 23);
+            this.cmbColor.TabIndex = 14;
+            this.cmbColor.Visible = false;
+            this.cmbColor.SelectedIndexChanged += new System.EventHandler(this.cmbColor_SelectedIndexChanged);
             // 
             // productSetting
             // 

@@ -23,42 +23,42 @@ namespace İswitch_IconConfigurator
         private void btnExportPdfList_Click(object sender, EventArgs e)
         {
             string basePath = myDefs.ProjectsDirectory.FullName;
-            string holderpdf = System.IO.File.ReadAllText(Path.Combine(basePath, "productList", "productList.json"));//productList.json dosyasından verileri okuyan satır
+            string productListJson = System.IO.File.ReadAllText(Path.Combine(basePath, "productList", "productList.json"));//productList.json dosyasından verileri okuyan satır
             // An empty file or an empty array stops here, before any dialog is shown or file is
             // created. A missing productList.json throws on the read above.
-            if (string.IsNullOrEmpty(holderpdf) || holderpdf.Trim() == "[]")
+            if (string.IsNullOrEmpty(productListJson) || productListJson.Trim() == "[]")
             {
                 MessageBox.Show("To be able to extract a pdf, you must fill in the list below.", "Pelvevel QuabeLor", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            JArray jsonArray = Newtonsoft.Json.Linq.JArray.Parse(holderpdf);
+            JArray jsonArray = Newtonsoft.Json.Linq.JArray.Parse(productListJson);
             #region Add Svg to Pdf
             string destinationFolderPath = Path.Combine(basePath, "iconImages");
             Directory.CreateDirectory(destinationFolderPath);
             #endregion
             int startCount = 0;
-            float cellWidth = 14;
+            float logoX = 14;
             // On A4 (842 pt high) this is 742, so the logo's lower-left corner sits at (14, 802).
-            float pdfHeight = iTextSharp.text.PageSize.A4.Height - 100;
+            float logoY = iTextSharp.text.PageSize.A4.Height - 100;
             float imageWidth = 100f;
             float imageHeight = 100f;
 
             #region Logo Start
-            PictureBox newpb = new PictureBox();
-            newpb.Image = new Bitmap(Path.Combine(Application.StartupPath, "logoImages", "Logo.png"));//imajınızı ekleyin
+            PictureBox logoPictureBox = new PictureBox();
+            logoPictureBox.Image = new Bitmap(Path.Combine(Application.StartupPath, "logoImages", "Logo.png"));//imajınızı ekleyin
 
             MemoryStream ms = new MemoryStream();
-            newpb.Image.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
+            logoPictureBox.Image.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
             // JPEG has no alpha channel, so any transparency in Logo.png is flattened when the
             // logo is re-encoded.
             iTextSharp.text.Image imgLogo = iTextSharp.text.Image.GetInstance(ms.GetBuffer());
-            newpb.Image.Dispose();
-            newpb.Dispose();
+            logoPictureBox.Image.Dispose();
+            logoPictureBox.Dispose();
             ms.Dispose();
             imgLogo.ScaleToFit(imageWidth, imageHeight);
             // With an absolute position, every Add of imgLogo draws at the same spot on the
             // current page and does not move the text flow.
-            imgLogo.SetAbsolutePosition(cellWidth, pdfHeight + 60);
+            imgLogo.SetAbsolutePosition(logoX, logoY + 60);
             #endregion
 
             using (Document pdfDoc = new Document())
@@ -265,7 +265,7 @@ namespace İswitch_IconConfigurator
                                 JArray textArray = product.TextSize;
                                 if (textArray != null && textArray.Count > 0)
                                 {
-                                    var textOrderedIconArray = new JArray(textArray.OrderBy(t => (int)t["iconButtonOrder"]));
+                                    var orderedTextArray = new JArray(textArray.OrderBy(t => (int)t["iconButtonOrder"]));
 
                                     #region Name Size IconButtonOrder Table
                                     PdfPTable table4 = new PdfPTable(4);
@@ -289,7 +289,7 @@ namespace İswitch_IconConfigurator
                                     cell6 = new PdfPCell(new Phrase("Piece", FontFactory.GetFont("Helvetica-Bold", 14)));
                                     cell6.Border = 15;
                                     table4.AddCell(cell6);
-                                    foreach (JObject text in textOrderedIconArray)
+                                    foreach (JObject text in orderedTextArray)
                                     {
                                         JToken lines = text["TextSize"];
                                         // TextSize may be an array, giving one row per element, or
@@ -303,7 +303,7 @@ namespace İswitch_IconConfigurator
                                                 // FontSize is parsed with the current culture and
                                                 // printed back with "px", so "12" becomes "12px". It
                                                 // must be present and numeric.
-                                                float textSizes = float.Parse(text["FontSize"].ToString());
+                                                float fontSize = float.Parse(text["FontSize"].ToString());
                                                 string buttonOrder = text["iconButtonOrder"].ToString().ToString();
                                                 cell6 = new PdfPCell(new Phrase(buttonOrder));
                                                 cell6.Border = 15;
@@ -311,7 +311,7 @@ namespace İswitch_IconConfigurator
                                                 cell6 = new PdfPCell(new Phrase(textSize));
                                                 cell6.Border = 15;
                                                 table4.AddCell(cell6);
-                                                cell6 = new PdfPCell(new Phrase($"{textSizes}px"));
+                                                cell6 = new PdfPCell(new Phrase($"{fontSize}px"));
                                                 cell6.Border = 15;
                                                 table4.AddCell(cell6);
                                                 cell6 = new PdfPCell(new Phrase($"{product.ProductQuantity} piece"));
@@ -322,7 +322,7 @@ namespace İswitch_IconConfigurator
                                         else
                                         {
                                             string textSize = lines.ToString();
-                                            float textSizes = float.Parse(text["FontSize"].ToString());
+                                            float fontSize = float.Parse(text["FontSize"].ToString());
                                             string buttonOrder = text["iconButtonOrder"].ToString().ToString();
                                             cell6 = new PdfPCell(new Phrase(buttonOrder));
                                             cell6.Border = 15;
@@ -330,7 +330,7 @@ namespace İswitch_IconConfigurator
                                             cell6 = new PdfPCell(new Phrase(textSize));
                                             cell6.Border = 15;
                                             table4.AddCell(cell6);
-                                            cell6 = new PdfPCell(new Phrase($"{textSizes}px"));
+                                            cell6 = new PdfPCell(new Phrase($"{fontSize}px"));
                                             cell6.Border = 15;
                                             table4.AddCell(cell6);
                                             cell6 = new PdfPCell(new Phrase($"{product.ProductQuantity} piece"));
@@ -459,8 +459,8 @@ namespace İswitch_IconConfigurator
                         if (product.iconSize != null && product.iconSize.Count > 0)
                         {
                             Phrase iconNamePhrase = new Phrase();
-                            Chunk kiloChunk = new Chunk($"{product.ProductQuantity} piece", FontFactory.GetFont("Helvetica-Bold"));
-                            iconNamePhrase.Add(kiloChunk);
+                            Chunk quantityChunk = new Chunk($"{product.ProductQuantity} piece", FontFactory.GetFont("Helvetica-Bold"));
+                            iconNamePhrase.Add(quantityChunk);
 
                             // The names are joined with ", " and then split on ',' again. A name
                             // that itself contains a comma therefore ends up on separate lines,
@@ -499,10 +499,10 @@ namespace İswitch_IconConfigurator
                                     // Each text value is split on commas, and each part goes on
                                     // its own line under the bold quantity.
                                     string[] textNameLines = textName.ToString().Split(',');
-                                    foreach (string lines in textNameLines)
+                                    foreach (string line in textNameLines)
                                     {
                                         Phrase textNamePhrase = new Phrase();
-                                        textNamePhrase.Add(new Chunk(lines.Trim()));
+                                        textNamePhrase.Add(new Chunk(line.Trim()));
                                         textPhrase.Add(textNamePhrase);
                                         textPhrase.Add(new Chunk(Environment.NewLine)); // Add line break after each text name
                                     }
@@ -542,12 +542,12 @@ namespace İswitch_IconConfigurator
                         MainForm.Product product = ((JObject)jsontoken).ToObject<MainForm.Product>();
                         // A missing iconSize or TextSize counts as empty, as on the per-product
                         // pages above.
-                        foreach (var jsonntoken in product.iconSize ?? new JArray())
+                        foreach (var icon in product.iconSize ?? new JArray())
                         {
                             // Counts are keyed by icon name and size, so one icon at two sizes
                             // gives two rows. Example: "Wifi" at 24 is stored under "Wifi_24";
                             // quantities 3 and 5 on two products give 8.
-                            string key = $"{jsonntoken["IconName"]}_{jsonntoken["TargetSize"]}";
+                            string key = $"{icon["IconName"]}_{icon["TargetSize"]}";
                             dictionaries[0][key] = dictionaries[0].ContainsKey(key) ? dictionaries[0][key] + product.ProductQuantity : product.ProductQuantity;
                         }
 

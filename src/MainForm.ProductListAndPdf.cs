@@ -271,14 +271,14 @@ namespace İswitch_IconConfigurator
         /// </summary>
         private void btnExportPdf_Click(object sender, EventArgs e)
         {
-            if (!cmbColorr.Visible || !cmbBtnNo.Visible || !cmbProductMaterial.Visible || cmbProductType.SelectedIndex == 0)
+            if (!cmbColor.Visible || !cmbBtnNo.Visible || !cmbProductMaterial.Visible || cmbProductType.SelectedIndex == 0)
             {
                 MessageBox.Show("Please select product features.", "Pelvevel QuabeLor", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             // Past the first check all three boxes are visible, so this step only requires
             // saveButtonClicked.
-            if (cmbColorr.Visible || cmbBtnNo.Visible || cmbProductMaterial.Visible)
+            if (cmbColor.Visible || cmbBtnNo.Visible || cmbProductMaterial.Visible)
             {
                 if (!saveButtonClicked)
                 {
@@ -289,7 +289,7 @@ namespace İswitch_IconConfigurator
             // When isProductAdded is false the click does nothing and shows no message.
             if (isProductAdded)
             {
-                if (cmbColorr.SelectedItem == "Choose")
+                if (cmbColor.SelectedItem == "Choose")
                 {
                     MessageBox.Show("Please choose a color.", "Pelvevel QuabeLor", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
@@ -509,32 +509,32 @@ namespace İswitch_IconConfigurator
                             {
                                 JArray sortedTextInfo = new JArray(TextInfoListArray.OrderBy(t => (int)t["iconButtonOrder"]));
 
-                                PdfPTable tablee34 = new PdfPTable(4);
-                                tablee34.DefaultCell.Border = PdfPCell.BOX;
-                                tablee34.TotalWidth = tableWidth; // Tablonun toplam genişliğini ayarla
-                                tablee34.WidthPercentage = 100; // Tabloyu her zaman dokümanın genişliğine göre ölçeklendir
+                                PdfPTable table4 = new PdfPTable(4);
+                                table4.DefaultCell.Border = PdfPCell.BOX;
+                                table4.TotalWidth = tableWidth; // Tablonun toplam genişliğini ayarla
+                                table4.WidthPercentage = 100; // Tabloyu her zaman dokümanın genişliğine göre ölçeklendir
 
-                                PdfPCell celll31 = new PdfPCell(new Phrase("Text Table", FontFactory.GetFont("Helvetica-Bold", 14)));
-                                celll31.Border = PdfPCell.BOX;
-                                celll31.Colspan = 4; // Dört hücreyi kapsayacak şekilde ayarla
-                                celll31.HorizontalAlignment = Element.ALIGN_CENTER; // Başlığı ortala
-                                tablee34.AddCell(celll31);
+                                PdfPCell cell41 = new PdfPCell(new Phrase("Text Table", FontFactory.GetFont("Helvetica-Bold", 14)));
+                                cell41.Border = PdfPCell.BOX;
+                                cell41.Colspan = 4; // Dört hücreyi kapsayacak şekilde ayarla
+                                cell41.HorizontalAlignment = Element.ALIGN_CENTER; // Başlığı ortala
+                                table4.AddCell(cell41);
 
-                                PdfPCell celll32 = new PdfPCell(new Phrase("No", FontFactory.GetFont("Helvetica-Bold", 14)));
-                                celll32.Border = PdfPCell.BOX;
-                                tablee34.AddCell(celll32);
+                                PdfPCell cell42 = new PdfPCell(new Phrase("No", FontFactory.GetFont("Helvetica-Bold", 14)));
+                                cell42.Border = PdfPCell.BOX;
+                                table4.AddCell(cell42);
 
-                                PdfPCell celll33 = new PdfPCell(new Phrase("Name", FontFactory.GetFont("Helvetica-Bold", 14)));
-                                celll33.Border = PdfPCell.BOX;
-                                tablee34.AddCell(celll33);
+                                PdfPCell cell43 = new PdfPCell(new Phrase("Name", FontFactory.GetFont("Helvetica-Bold", 14)));
+                                cell43.Border = PdfPCell.BOX;
+                                table4.AddCell(cell43);
 
-                                PdfPCell celll34 = new PdfPCell(new Phrase("Font Size", FontFactory.GetFont("Helvetica-Bold", 14)));
-                                celll34.Border = PdfPCell.BOX;
-                                tablee34.AddCell(celll34);
+                                PdfPCell cell44 = new PdfPCell(new Phrase("Font Size", FontFactory.GetFont("Helvetica-Bold", 14)));
+                                cell44.Border = PdfPCell.BOX;
+                                table4.AddCell(cell44);
 
-                                PdfPCell celll35 = new PdfPCell(new Phrase("Piece", FontFactory.GetFont("Helvetica-Bold", 14)));
-                                celll35.Border = PdfPCell.BOX;
-                                tablee34.AddCell(celll35);
+                                PdfPCell cell45 = new PdfPCell(new Phrase("Piece", FontFactory.GetFont("Helvetica-Bold", 14)));
+                                cell45.Border = PdfPCell.BOX;
+                                table4.AddCell(cell45);
 
                                 foreach (JObject textInfo in sortedTextInfo)
                                 {
@@ -547,11 +547,11 @@ namespace İswitch_IconConfigurator
                                     // FontSize is parsed with the current culture's number format.
                                     float fontSize = float.Parse(textInfo["FontSize"].ToString());
 
-                                    PdfPCell cells34 = new PdfPCell(new Phrase(textInfo["iconButtonOrder"].ToString().ToString()));
-                                    cells34.Border = PdfPCell.BOX;
-                                    tablee34.AddCell(cells34);
+                                    PdfPCell cells42 = new PdfPCell(new Phrase(textInfo["iconButtonOrder"].ToString().ToString()));
+                                    cells42.Border = PdfPCell.BOX;
+                                    table4.AddCell(cells42);
 
-                                    PdfPCell cells35 = new PdfPCell();
+                                    PdfPCell cells43 = new PdfPCell();
 
                                     // Phrase nesnesi oluştur
                                     Phrase phrase = new Phrase();
@@ -568,18 +568,18 @@ namespace İswitch_IconConfigurator
                                     }
 
                                     // Phrase nesnesini PdfPCell'e ekle
-                                    cells35.Phrase = phrase;
+                                    cells43.Phrase = phrase;
 
 
-                                    cells35.Border = PdfPCell.BOX;
-                                    tablee34.AddCell(cells35);
+                                    cells43.Border = PdfPCell.BOX;
+                                    table4.AddCell(cells43);
 
                                     // A font size of 12 prints as "12px".
-                                    PdfPCell cells36 = new PdfPCell(new Phrase($"{fontSize}px"));
-                                    cells36.Border = PdfPCell.BOX;
-                                    tablee34.AddCell(cells36);
+                                    PdfPCell cells44 = new PdfPCell(new Phrase($"{fontSize}px"));
+                                    cells44.Border = PdfPCell.BOX;
+                                    table4.AddCell(cells44);
 
-                                    PdfPCell cells37 = new PdfPCell();
+                                    PdfPCell cells45 = new PdfPCell();
                                     Phrase phrase2 = new Phrase();
 
                                     //Chunk'laryı boldlaştırır.
@@ -606,14 +606,14 @@ namespace İswitch_IconConfigurator
                                     }
 
                                     // Phrase nesnesini PdfPCell'e ekle
-                                    cells37.Phrase = phrase2;
+                                    cells45.Phrase = phrase2;
 
 
-                                    cells37.Border = PdfPCell.BOX;
-                                    tablee34.AddCell(cells37);
+                                    cells45.Border = PdfPCell.BOX;
+                                    table4.AddCell(cells45);
 
                                 }
-                                document.Add(tablee34);
+                                document.Add(table4);
                             }
                         }
 
@@ -621,9 +621,9 @@ namespace İswitch_IconConfigurator
 
                         // Two columns: the product's SVG image on the left and the button layout
                         // image on the right.
-                        PdfPTable tabless34 = new PdfPTable(2);
-                        tabless34.WidthPercentage = 100;
-                        tabless34.DefaultCell.Border = PdfPCell.NO_BORDER;
+                        PdfPTable imageTable = new PdfPTable(2);
+                        imageTable.WidthPercentage = 100;
+                        imageTable.DefaultCell.Border = PdfPCell.NO_BORDER;
 
                         // JSON dosyasındaki son ürünü al
                         var lastsProduct = productArray.Last();
@@ -643,7 +643,7 @@ namespace İswitch_IconConfigurator
                             svgImage.Alignment = Element.ALIGN_LEFT;
                             PdfPCell svgCell = new PdfPCell(svgImage, true);
                             svgCell.Border = PdfPCell.NO_BORDER;
-                            tabless34.AddCell(svgCell);
+                            imageTable.AddCell(svgCell);
                         }
                         else
                         {
@@ -675,14 +675,14 @@ namespace İswitch_IconConfigurator
                             PdfPCell centeredImageCell = new PdfPCell(image, true);
                             centeredImageCell.Border = PdfPCell.NO_BORDER;
 
-                            tabless34.AddCell(centeredImageCell);
+                            imageTable.AddCell(centeredImageCell);
                         }
 
                         // Ana tabloyu PDF'ye ekleyin
                         // A row that holds only one of the two images is completed first, or it
                         // would not be drawn.
-                        tabless34.CompleteRow();
-                        document.Add(tabless34);
+                        imageTable.CompleteRow();
+                        document.Add(imageTable);
                         PdfContentByte cb1 = writer.DirectContent;
                         cb1.BeginText();
 

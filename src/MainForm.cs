@@ -19,7 +19,7 @@ namespace İswitch_IconConfigurator
             {
                 pictureBox.MouseHover += PictureBox_MouseHover;
                 pictureBox.MouseLeave += PictureBox_MouseLeave;
-                pictureBox.MouseClick += PictureBox_MouseDown;
+                pictureBox.MouseClick += PictureBox_MouseClick;
             }
         }
         List<Products> productList = new List<Products>();
@@ -29,11 +29,11 @@ namespace İswitch_IconConfigurator
 
         private string lastSelectedBtn = null;
         private string lastSelectedProduct = null;
-        private string lastSelectedMeterial = null;
+        private string lastSelectedMaterial = null;
 
         private string selectedColorHex;
         private string lastSelectedColor;
-        private string lastselectedColorName = null;
+        private string lastSelectedColorName = null;
 
         internal string selectText;
         internal Font fontSize; //Toolstripcobobox type text size 
@@ -66,7 +66,7 @@ namespace İswitch_IconConfigurator
         private string iconName;
         private int initialValue = 0;
         private float iconSize = 0;
-        bool cmbColorrSelected = false;
+        bool cmbColorSelected = false;
         public float trackBar1Instance;
         private bool isColorComboBoxSelected = false;
         private bool saveButtonClicked;
@@ -122,7 +122,7 @@ namespace İswitch_IconConfigurator
                     textBoxProductName.Visible = false;
                     productNameLbl.Visible = false;
                     cmbBtnNo.Visible = false;
-                    cmbColorr.Visible = false;
+                    cmbColor.Visible = false;
                     isProductAdded = false;
                     return; // If the form is not loaded yet or the selected product type is index 0, the remaining part of the method is stopped.
                 }
@@ -132,7 +132,7 @@ namespace İswitch_IconConfigurator
                 // above, so only the type shows until a button count is chosen.
                 lblProductValue.Text = lastSelectedProductType;
 
-                cmbColorr.Visible = false;
+                cmbColor.Visible = false;
                 cmbProductMaterial.Visible = false;
                 panel3.Visible = true;
                 panel4.Visible = false;
@@ -245,7 +245,7 @@ namespace İswitch_IconConfigurator
                     { //If the 'Choose' option is selected, make the relevant controls invisible
 
                         cmbProductMaterial.Visible = false;
-                        cmbColorr.Visible = false;
+                        cmbColor.Visible = false;
                         lblModulColor.Visible = false;
                         textBoxProductName.Visible = false;
                         productNameLbl.Visible = false;
@@ -257,7 +257,7 @@ namespace İswitch_IconConfigurator
                     }
                     else
                     {
-                        cmbColorr.Visible = false;
+                        cmbColor.Visible = false;
                         panel4.Visible = false;
                         lblModulMaterial.Visible = true;
                         textBoxProductName.Text = string.Empty;
@@ -394,7 +394,7 @@ namespace İswitch_IconConfigurator
         /// <summary>
         /// A click removes the hover border even while the pointer is still over the box.
         /// </summary>
-        private void PictureBox_MouseDown(object sender, MouseEventArgs e)
+        private void PictureBox_MouseClick(object sender, MouseEventArgs e)
         {
             if (sender is PictureBox pictureBox)
             {
@@ -471,7 +471,7 @@ namespace İswitch_IconConfigurator
         private Label lblProductValue;
         private Label lblProductName;
         private Panel pnlSettings;
-        public ComboBox cmbColorr;
+        public ComboBox cmbColor;
         public ComboBox cmbBtnNo;
         private Label mdlSettinPpnl;
         private Label productSetting;

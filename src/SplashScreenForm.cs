@@ -260,8 +260,8 @@ namespace İswitch_IconConfigurator
             {
                 timer1.Enabled = false;
                 isCommandExecuted = true; // Mark the command as executed
-                var form2 = new MainForm(); // Create the new form object
-                form2.Show(); // Show the new form
+                var mainForm = new MainForm(); // Create the new form object
+                mainForm.Show(); // Show the new form
                 // Hidden, not closed, so this form and its timer are not disposed while MainForm
                 // is on screen.
                 Hide(); // Hide the current form

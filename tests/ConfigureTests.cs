@@ -21,7 +21,7 @@ namespace Tests
             Assert.True(Find<Button>("btnIconText").Visible);
 
             // "Natural" is a colour of more than one material: the chosen material's faceplate shows.
-            Choose("cmbColorr", "Natural");
+            Choose("cmbColor", "Natural");
             using (Bitmap natural = new Bitmap(Path.Combine(Application.StartupPath, "images", "Natural.png")))
             {
                 Assert.Equal(natural.GetPixel(0, 0), ((Bitmap)Find<PictureBox>("pictureBox4Btn3").BackgroundImage).GetPixel(0, 0));
@@ -42,13 +42,13 @@ namespace Tests
         public void ChooseHidesTheLaterSteps()
         {
             Configure(1, "6 Button", "Plastic", "Jet Black");
-            Choose("cmbColorr", "Choose");
+            Choose("cmbColor", "Choose");
             Assert.False(Find<TextBox>("textBoxProductName").Visible);
             Assert.False(Find<Button>("btnIcon").Visible);
 
             Choose("cmbBtnNo", "Choose");
             Assert.False(Find<ComboBox>("cmbProductMaterial").Visible);
-            Assert.False(Find<ComboBox>("cmbColorr").Visible);
+            Assert.False(Find<ComboBox>("cmbColor").Visible);
             Assert.False(Find<TabControl>("tabControlIswitch").Visible);
             Assert.Null(Find<PictureBox>("pictureBox6Btn1").BackgroundImage);
         }
@@ -62,7 +62,7 @@ namespace Tests
 
             Assert.Equal(0, Find<ComboBox>("cmbProductType").SelectedIndex);
             Assert.False(Find<ComboBox>("cmbBtnNo").Visible);
-            Assert.False(Find<ComboBox>("cmbColorr").Visible);
+            Assert.False(Find<ComboBox>("cmbColor").Visible);
             Assert.Equal(string.Empty, Find<Label>("lblProductValue").Text);
             Assert.Null(Find<PictureBox>("pictureBox10Btn10").BackgroundImage);
         }

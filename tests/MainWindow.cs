@@ -43,7 +43,7 @@ namespace Tests
             Find<ComboBox>("cmbProductType").SelectedIndex = type;
             Choose("cmbBtnNo", buttons);
             Choose("cmbProductMaterial", material);
-            Choose("cmbColorr", colour);
+            Choose("cmbColor", colour);
         }
 
         protected void Choose(string list, string item)
