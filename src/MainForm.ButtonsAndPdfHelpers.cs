@@ -34,9 +34,9 @@ namespace İswitch_IconConfigurator
             // byte.
             footerContent.BeginText();
             float textBottom = document.BottomMargin;
-            // The width is measured with the same font and the same size, 10, that is set at 43.
-            // If the string or the size changes, change it in both places, or the line will no
-            // longer be centred.
+            // The width is measured with the same font and the same size, 10, that SetFontAndSize
+            // sets below. If the string or the size changes, change it in both places, or the line
+            // will no longer be centred.
             float textWidth = footerFont.GetWidthPoint("Pelvevel Iswitch Configurator created by – www.pelveveltechnology.example", 10);
             float textX = (rectLeft + rectRight) / 2 - (textWidth / 2);
             // The baseline sits at the document's bottom margin, not at the frame's bottom edge at
@@ -195,9 +195,7 @@ namespace İswitch_IconConfigurator
                 string pngFilePath = Path.Combine(productImagesPath, "temp_high_resolution.png");
                 bitmap.Save(pngFilePath, System.Drawing.Imaging.ImageFormat.Png);
                 iTextSharp.text.Image image = iTextSharp.text.Image.GetInstance(pngFilePath);
-                // Level 1 is the lowest non-zero deflate setting. It favours speed over output
-                // size.
-                image.CompressionLevel = 1;
+                image.CompressionLevel = PdfStream.BEST_SPEED;
                 return image;
             }
         }
@@ -288,9 +286,6 @@ namespace İswitch_IconConfigurator
 
                         if (image != null)
                         {
-                            string selectedOption = cmbBtnNo.SelectedItem.ToString();
-                            var activePanel = tabControlIswitch.SelectedTab.Controls.OfType<Panel>().FirstOrDefault();
-
                             if (mainPictureBox != null)
                             {
                                 // Both operands are ints, so the division happens before the
@@ -305,8 +300,6 @@ namespace İswitch_IconConfigurator
                                         image = ResizeImage(iconFile, trackBarValue, trackBarValue);
                                     }
                                 }
-                                string iconName = iconSave;
-                                savedTag = iconName;
                                 // Removing before adding keeps at most one icon record per panel
                                 // and picture box pair.
                                 pictureBoxInfoList.RemoveAll(info =>
@@ -324,7 +317,7 @@ namespace İswitch_IconConfigurator
                                 {
                                     FlowLayoutPanel = mainPictureBox.Parent as FlowLayoutPanel,
                                     TargetSize = trackBarValue,
-                                    IconName = iconName,
+                                    IconName = iconSave,
                                     MainPictureBox = mainPictureBox,
                                     iconButtonOrder = GetPictureBoxEnumValue(mainPictureBox.Name)
                                 };
@@ -333,8 +326,8 @@ namespace İswitch_IconConfigurator
 
                             mainPictureBox.SizeMode = PictureBoxSizeMode.StretchImage;
                             mainPictureBox.Invalidate();
-                            // This clears the value handed back by the dialog. The check at 205
-                            // then skips all of this work unless a new name is set.
+                            // This clears the value handed back by the dialog. The IsNullOrEmpty check
+                            // above then skips all of this work unless a new name is set.
                             savedTag = string.Empty;
                         }
                     }
@@ -401,9 +394,8 @@ namespace İswitch_IconConfigurator
                 {
                     if (selectTextColor != null)
                     {
-                        var activePanel = tabControlIswitch.SelectedTab.Controls.OfType<Panel>().FirstOrDefault();
                         // When the image is assigned and AutoSize is then set, the box takes that
-                        // image's size. The canvas at 329 is sized from the box, so these two
+                        // image's size. The canvas below is sized from the box, so these two
                         // lines must stay before it.
                         mainPictureBox.Image = newImage;
                         mainPictureBox.SizeMode = PictureBoxSizeMode.AutoSize;
@@ -488,7 +480,7 @@ namespace İswitch_IconConfigurator
                     mainPictureBox.Image = null;
                     if (mainPictureBox != null)
                     {
-                        // The canvas must exist before the drawing at 431 or 485, which draws
+                        // The canvas must exist before the drawing below, which draws
                         // straight into mainPictureBox.Image.
                         mainPictureBox.Image = new Bitmap(mainPictureBox.Width, mainPictureBox.Height);
                         mainPictureBox.Text = "";
@@ -512,9 +504,6 @@ namespace İswitch_IconConfigurator
 
                         if (image != null)
                         {
-                            string selectedOption = cmbBtnNo.SelectedItem.ToString();
-                            var activePanel = tabControlIswitch.SelectedTab.Controls.OfType<Panel>().FirstOrDefault();
-
                             if (mainPictureBox != null)
                             {
                                 // For items 4 and 5 of cmbBtnNo, the icon is lifted towards the
@@ -534,7 +523,7 @@ namespace İswitch_IconConfigurator
                                     }
 
                                     // If selectTextbox is empty, neither the icon nor the text is
-                                    // drawn. The blank canvas from 392 stays, and both record
+                                    // drawn. The blank canvas made above stays, and both record
                                     // lists are left as they were.
                                     if (selectTextbox != string.Empty)
                                     {
@@ -545,7 +534,7 @@ namespace İswitch_IconConfigurator
                                             {
                                                 Font font = new Font("Lucida Console", 10, FontStyle.Regular);
                                                 // selectTextColor must be set at this point. Casting
-                                                // a null to Color throws, and the catch at 538
+                                                // a null to Color throws, and the method's catch
                                                 // reports the error.
                                                 SolidBrush brush = new SolidBrush((Color)selectTextColor);
                                                 SizeF textSize = g.MeasureString(selectTextbox, font);
@@ -558,7 +547,6 @@ namespace İswitch_IconConfigurator
                                                 font.Dispose();
                                                 brush.Dispose();
 
-                                                string pngname = iconSave;
                                                 pictureBoxInfoList.RemoveAll(info =>
                                                 info.FlowLayoutPanel == mainPictureBox.Parent &&
                                                 info.MainPictureBox == mainPictureBox
@@ -567,7 +555,7 @@ namespace İswitch_IconConfigurator
                                                 {
                                                     FlowLayoutPanel = mainPictureBox.Parent as FlowLayoutPanel,
                                                     TargetSize = trackBarValue,
-                                                    IconName = pngname,
+                                                    IconName = iconSave,
                                                     MainPictureBox = mainPictureBox,
                                                     iconButtonOrder = GetPictureBoxEnumValue(mainPictureBox.Name)
                                                 };
@@ -609,7 +597,6 @@ namespace İswitch_IconConfigurator
                                             if (!string.IsNullOrEmpty(selectTextbox))
                                             {
 
-                                                int fontSize = FontSizeForImageText;
                                                 Font font = new Font("Lucida Console", 12, FontStyle.Regular);
                                                 SolidBrush brush = new SolidBrush((Color)selectTextColor);
 
@@ -622,7 +609,6 @@ namespace İswitch_IconConfigurator
                                                 g.DrawString(selectTextbox, font, brush, xText, yText);
                                                 font.Dispose();
                                                 brush.Dispose();
-                                                string pngname = iconSave;
                                                 pictureBoxInfoList.RemoveAll(info =>
                                                     info.FlowLayoutPanel == mainPictureBox.Parent &&
                                                     info.MainPictureBox == mainPictureBox);
@@ -630,7 +616,7 @@ namespace İswitch_IconConfigurator
                                                 {
                                                     FlowLayoutPanel = mainPictureBox.Parent as FlowLayoutPanel,
                                                     TargetSize = trackBarValue,
-                                                    IconName = pngname,
+                                                    IconName = iconSave,
                                                     MainPictureBox = mainPictureBox,
                                                     iconButtonOrder = GetPictureBoxEnumValue(mainPictureBox.Name)
                                                 };

@@ -132,7 +132,6 @@ namespace İswitch_IconConfigurator
                     
                     JArray jsonObject = JArray.Parse(jsonText);
                     isColorComboBoxSelected = true;
-                    string selectedColorr = cmbColor.SelectedItem.ToString();
 
                     foreach (var product in jsonObject)
                     {
@@ -144,19 +143,8 @@ namespace İswitch_IconConfigurator
                                 // Colours are matched by name and by the chosen material.
                                 // "Black" and "Natural" occur under more than one material, and
                                 // only the chosen material's entry loads its images.
-                                if (color["ColorValue"].ToString() == selectedColorr && color["Material"].ToString() == lastSelectedMaterial)
+                                if (color["ColorValue"].ToString() == selectedValue && color["Material"].ToString() == lastSelectedMaterial)
                                 {
-                                    var colorValue = color["ColorValue"].ToString();
-                                    var material = color["Material"].ToString();
-                                    var types = color["Type"] as JArray;
-            
-                                    if (types != null)
-                                    {
-                                        foreach (var type in types)
-                                        {
-                                            var typeName = type["Name"].ToString();
-                                        }
-                                    }
                                     LoadImagesForPictureBoxes(color["ButtonsMap"]);
                                 }
                             }
@@ -385,13 +373,11 @@ namespace İswitch_IconConfigurator
                 }
                 
                 saveButtonClicked = true;
-                string tagValue = savedTag;
                 isProductAdded = true;
 
                 Control container = tabControlIswitch.SelectedTab;
                 Panel activePanel = container.Controls.OfType<Panel>().FirstOrDefault();
                 string selectedProductValue = lblProductValue.Text;
-                var defaultTag = new System.Windows.Forms.PictureBox().Tag?.ToString();
                 // This runs before any file is written and shows the quantity dialog. If no
                 // mapping matches, or the dialog was closed without confirming, productid is null
                 // and no image is written.
@@ -400,7 +386,6 @@ namespace İswitch_IconConfigurator
                 if (productid != null && container != null && activePanel != null)
                 {
                     string path = myDefs.ProjectsDirectory.FullName;
-                    string currentDirectory = AppDomain.CurrentDomain.BaseDirectory;
                     string iconImagesPath = Path.Combine(path, "iconImages");
                     Directory.CreateDirectory(iconImagesPath);
                     string subImagesPath = Path.Combine(path, "subImages");
@@ -601,7 +586,6 @@ namespace İswitch_IconConfigurator
         {
             try
             {
-                var products = new List<Products>();
                 string jsonFilePath = Path.Combine(Application.StartupPath, "productvalue", "productValue.json");
                 string jsonContent = File.ReadAllText(jsonFilePath);
                 JArray productValues = JArray.Parse(jsonContent);

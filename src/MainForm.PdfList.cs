@@ -14,12 +14,6 @@ namespace İswitch_IconConfigurator
     public partial class MainForm : Form
     {
         #region Button Export Pdf
-        //UYGULANMA SIRASI
-        //Creates new pdf using iTextSharp library
-        //Logo and numbering for pdf
-        //Get data from json file
-        //Adding icons to table
-        //Adding image to pdf table
         private void btnExportPdfList_Click(object sender, EventArgs e)
         {
             string basePath = myDefs.ProjectsDirectory.FullName;
@@ -93,7 +87,7 @@ namespace İswitch_IconConfigurator
 
                     foreach (var jsontoken in jsonArray)
                     {
-                        MainForm.Product product = ((JObject)jsontoken).ToObject<MainForm.Product>();
+                        Product product = jsontoken.ToObject<Product>();
                         //Start a New Page
                         pdfDoc.NewPage();
 
@@ -104,7 +98,7 @@ namespace İswitch_IconConfigurator
                             PdfPTable titleTable = new PdfPTable(1);
                             var titleCell = new PdfPCell(new Phrase("Pelvevel ISwitch Configurator Products", FontFactory.GetFont("Helvetica-Bold", 16)));
                             titleCell.HorizontalAlignment = Element.ALIGN_CENTER;
-                            titleCell.Border = 0; // Kenarlık olmasın
+                            titleCell.Border = PdfPCell.NO_BORDER; // Kenarlık olmasın
                             titleTable.AddCell(titleCell);
                             pdfDoc.Add(titleTable);
                             pdfDoc.Add(new Paragraph(" "));
@@ -148,52 +142,50 @@ namespace İswitch_IconConfigurator
 
                         #region Add Text Icon Table to Pdf
                         PdfPTable table2 = new PdfPTable(6);
-                        // Border 15 combines the top, bottom, left and right flags, so all four
-                        // sides are drawn; 0 draws none.
-                        table2.DefaultCell.Border = 15;
+                        table2.DefaultCell.Border = PdfPCell.BOX;
                         table2.TotalWidth = maxTableWidth;
                         table2.HorizontalAlignment = Element.ALIGN_CENTER;
                         var cell = new PdfPCell(new Phrase("Product Name", FontFactory.GetFont("Helvetica-Bold", 14)));
-                        cell.Border = 15;
+                        cell.Border = PdfPCell.BOX;
                         table2.AddCell(cell);
                         cell = new PdfPCell(new Phrase("Code", FontFactory.GetFont("Helvetica-Bold", 14)));
-                        cell.Border = 15;
+                        cell.Border = PdfPCell.BOX;
                         table2.AddCell(cell);
                         cell = new PdfPCell(new Phrase("Color", FontFactory.GetFont("Helvetica-Bold", 14)));
-                        cell.Border = 15;
+                        cell.Border = PdfPCell.BOX;
                         table2.AddCell(cell);
                         cell = new PdfPCell(new Phrase("Material", FontFactory.GetFont("Helvetica-Bold", 14)));
-                        cell.Border = 15;
+                        cell.Border = PdfPCell.BOX;
                         table2.AddCell(cell);
                         cell = new PdfPCell(new Phrase("Description", FontFactory.GetFont("Helvetica-Bold", 14)));
-                        cell.Border = 15;
+                        cell.Border = PdfPCell.BOX;
                         table2.AddCell(cell);
                         cell = new PdfPCell(new Phrase("Number Of products", FontFactory.GetFont("Helvetica-Bold", 14)));
-                        cell.Border = 15;
+                        cell.Border = PdfPCell.BOX;
                         table2.AddCell(cell);
                         PdfPCell iconSizesCell = new PdfPCell(new Phrase("Icon Sizes"));
-                        iconSizesCell.Border = 15;
+                        iconSizesCell.Border = PdfPCell.BOX;
                         //Data Entry into Rows
                         PdfPCell cell2 = new PdfPCell(new Phrase(product.textValue));
-                        cell2.Border = 15;
+                        cell2.Border = PdfPCell.BOX;
                         table2.AddCell(cell2);
                         cell2 = new PdfPCell(new Phrase(product.code));
-                        cell2.Border = 15;
+                        cell2.Border = PdfPCell.BOX;
                         table2.AddCell(cell2);
                         cell2 = new PdfPCell(new Phrase(product.selectedColor));
-                        cell2.Border = 15;
+                        cell2.Border = PdfPCell.BOX;
                         table2.AddCell(cell2);
                         cell2 = new PdfPCell(new Phrase(product.selectedMaterial));
-                        cell2.Border = 15;
+                        cell2.Border = PdfPCell.BOX;
                         table2.AddCell(cell2);
                         cell2 = new PdfPCell(new Phrase(product.description));
-                        cell2.Border = 15;
+                        cell2.Border = PdfPCell.BOX;
                         table2.AddCell(cell2);
                         int productQnt = product.ProductQuantity;
                         cell2 = new PdfPCell(new Phrase(productQnt.ToString()));
-                        cell2.Border = 15;
+                        cell2.Border = PdfPCell.BOX;
                         table2.AddCell(cell2);
-                        iconSizesCell.Border = 15;
+                        iconSizesCell.Border = PdfPCell.BOX;
                         table2.AddCell(iconSizesCell);
                         table2.WidthPercentage = 100;//Table width on PDF
                         pdfDoc.Add(table2);
@@ -214,25 +206,25 @@ namespace İswitch_IconConfigurator
                                 var orderedIconArray = new JArray(iconArray.OrderBy(i => (int)i["iconButtonOrder"]));
                                 #region Name Size IconButtonOrder Table
                                 PdfPTable table3 = new PdfPTable(4);
-                                table3.DefaultCell.Border = 15;
+                                table3.DefaultCell.Border = PdfPCell.BOX;
                                 table3.TotalWidth = maxTableWidth;
                                 table3.WidthPercentage = 100; //Table width on PDF;
                                 PdfPCell cell3 = new PdfPCell(new Phrase("Icon Table", FontFactory.GetFont("Helvetica-Bold", 14)));
-                                cell3.Border = 15;
+                                cell3.Border = PdfPCell.BOX;
                                 cell3.Colspan = 4;
                                 cell3.HorizontalAlignment = Element.ALIGN_CENTER;
                                 table3.AddCell(cell3);
                                 PdfPCell cell4 = new PdfPCell(new Phrase("No", FontFactory.GetFont("Helvetica-Bold", 14)));
-                                cell4.Border = 15;
+                                cell4.Border = PdfPCell.BOX;
                                 table3.AddCell(cell4);
                                 cell4 = new PdfPCell(new Phrase("Name", FontFactory.GetFont("Helvetica-Bold", 14)));
-                                cell4.Border = 15;
+                                cell4.Border = PdfPCell.BOX;
                                 table3.AddCell(cell4);
                                 cell4 = new PdfPCell(new Phrase("Size", FontFactory.GetFont("Helvetica-Bold", 14)));
-                                cell4.Border = 15;
+                                cell4.Border = PdfPCell.BOX;
                                 table3.AddCell(cell4);
                                 cell4 = new PdfPCell(new Phrase("Piece", FontFactory.GetFont("Helvetica-Bold", 14)));
-                                cell4.Border = 15;
+                                cell4.Border = PdfPCell.BOX;
                                 table3.AddCell(cell4);
                                 foreach (JObject icon in orderedIconArray)
                                 {
@@ -242,18 +234,18 @@ namespace İswitch_IconConfigurator
                                     string iconSize = icon["TargetSize"].ToString();
                                     string buttonOrder = icon["iconButtonOrder"].ToString();
                                     cell4 = new PdfPCell(new Phrase(buttonOrder));
-                                    cell4.Border = 15;
+                                    cell4.Border = PdfPCell.BOX;
                                     table3.AddCell(cell4);
                                     cell4 = new PdfPCell(new Phrase(iconName));
-                                    cell4.Border = 15;
+                                    cell4.Border = PdfPCell.BOX;
                                     table3.AddCell(cell4);
                                     cell4 = new PdfPCell(new Phrase(iconSize + "px"));
-                                    cell4.Border = 15;
+                                    cell4.Border = PdfPCell.BOX;
                                     table3.AddCell(cell4);
                                     // Every icon is listed once per product, so its piece count
                                     // equals the product quantity.
                                     cell4 = new PdfPCell(new Phrase($"{product.ProductQuantity} piece {iconName}"));
-                                    cell4.Border = 15;
+                                    cell4.Border = PdfPCell.BOX;
                                     table3.AddCell(cell4);
                                 }
                                 pdfDoc.Add(table3);
@@ -269,25 +261,25 @@ namespace İswitch_IconConfigurator
 
                                     #region Name Size IconButtonOrder Table
                                     PdfPTable table4 = new PdfPTable(4);
-                                    table4.DefaultCell.Border = 15;
+                                    table4.DefaultCell.Border = PdfPCell.BOX;
                                     table4.TotalWidth = maxTableWidth;
                                     table4.WidthPercentage = 100;//Table width on PDF;
                                     PdfPCell cell5 = new PdfPCell(new Phrase("Text Table", FontFactory.GetFont("Helvetica-Bold", 14)));
-                                    cell5.Border = 15;
+                                    cell5.Border = PdfPCell.BOX;
                                     cell5.Colspan = 4;
                                     cell5.HorizontalAlignment = Element.ALIGN_CENTER;
                                     table4.AddCell(cell5);
                                     PdfPCell cell6 = new PdfPCell(new Phrase("No", FontFactory.GetFont("Helvetica-Bold", 14)));
-                                    cell6.Border = 15;
+                                    cell6.Border = PdfPCell.BOX;
                                     table4.AddCell(cell6);
                                     cell6 = new PdfPCell(new Phrase("Name", FontFactory.GetFont("Helvetica-Bold", 14)));
-                                    cell6.Border = 15;
+                                    cell6.Border = PdfPCell.BOX;
                                     table4.AddCell(cell6);
                                     cell6 = new PdfPCell(new Phrase("Font Size", FontFactory.GetFont("Helvetica-Bold", 14)));
-                                    cell6.Border = 15;
+                                    cell6.Border = PdfPCell.BOX;
                                     table4.AddCell(cell6);
                                     cell6 = new PdfPCell(new Phrase("Piece", FontFactory.GetFont("Helvetica-Bold", 14)));
-                                    cell6.Border = 15;
+                                    cell6.Border = PdfPCell.BOX;
                                     table4.AddCell(cell6);
                                     foreach (JObject text in orderedTextArray)
                                     {
@@ -304,18 +296,18 @@ namespace İswitch_IconConfigurator
                                                 // printed back with "px", so "12" becomes "12px". It
                                                 // must be present and numeric.
                                                 float fontSize = float.Parse(text["FontSize"].ToString());
-                                                string buttonOrder = text["iconButtonOrder"].ToString().ToString();
+                                                string buttonOrder = text["iconButtonOrder"].ToString();
                                                 cell6 = new PdfPCell(new Phrase(buttonOrder));
-                                                cell6.Border = 15;
+                                                cell6.Border = PdfPCell.BOX;
                                                 table4.AddCell(cell6);
                                                 cell6 = new PdfPCell(new Phrase(textSize));
-                                                cell6.Border = 15;
+                                                cell6.Border = PdfPCell.BOX;
                                                 table4.AddCell(cell6);
                                                 cell6 = new PdfPCell(new Phrase($"{fontSize}px"));
-                                                cell6.Border = 15;
+                                                cell6.Border = PdfPCell.BOX;
                                                 table4.AddCell(cell6);
                                                 cell6 = new PdfPCell(new Phrase($"{product.ProductQuantity} piece"));
-                                                cell6.Border = 15;
+                                                cell6.Border = PdfPCell.BOX;
                                                 table4.AddCell(cell6);
                                             }
                                         }
@@ -323,18 +315,18 @@ namespace İswitch_IconConfigurator
                                         {
                                             string textSize = lines.ToString();
                                             float fontSize = float.Parse(text["FontSize"].ToString());
-                                            string buttonOrder = text["iconButtonOrder"].ToString().ToString();
+                                            string buttonOrder = text["iconButtonOrder"].ToString();
                                             cell6 = new PdfPCell(new Phrase(buttonOrder));
-                                            cell6.Border = 15;
+                                            cell6.Border = PdfPCell.BOX;
                                             table4.AddCell(cell6);
                                             cell6 = new PdfPCell(new Phrase(textSize));
-                                            cell6.Border = 15;
+                                            cell6.Border = PdfPCell.BOX;
                                             table4.AddCell(cell6);
                                             cell6 = new PdfPCell(new Phrase($"{fontSize}px"));
-                                            cell6.Border = 15;
+                                            cell6.Border = PdfPCell.BOX;
                                             table4.AddCell(cell6);
                                             cell6 = new PdfPCell(new Phrase($"{product.ProductQuantity} piece"));
-                                            cell6.Border = 15;
+                                            cell6.Border = PdfPCell.BOX;
                                             table4.AddCell(cell6);
                                         }
                                     }
@@ -357,7 +349,7 @@ namespace İswitch_IconConfigurator
                             // Passing true fits the image to the cell width. In a 2-column table
                             // at 50% width, each image gets about a quarter of the text width.
                             PdfPCell imageCell = new PdfPCell(imageToAdd, true);
-                            imageCell.Border = 0;
+                            imageCell.Border = PdfPCell.NO_BORDER;
                             imageTable.AddCell(imageCell);
                             #endregion
                             //İswitch and İconConfigurator overlap when added in the desired order
@@ -384,11 +376,11 @@ namespace İswitch_IconConfigurator
                                         PdfPTable pageTable = new PdfPTable(2) { WidthPercentage = 100 };
 
                                         PdfPCell descriptionCell = new PdfPCell();
-                                        descriptionCell.Border = 0;
+                                        descriptionCell.Border = PdfPCell.NO_BORDER;
                                         pageTable.AddCell(descriptionCell);
 
                                         PdfPCell rightCell = new PdfPCell(pdfImage, true);
-                                        rightCell.Border = 0;
+                                        rightCell.Border = PdfPCell.NO_BORDER;
                                         pageTable.AddCell(rightCell);
                                         // The product image keeps its own row, and the overlay
                                         // follows in the page-wide table.
@@ -399,7 +391,7 @@ namespace İswitch_IconConfigurator
                                     else
                                     {
                                         PdfPCell rightCell = new PdfPCell(pdfImage, true);
-                                        rightCell.Border = 0;
+                                        rightCell.Border = PdfPCell.NO_BORDER;
                                         imageTable.AddCell(rightCell);
                                         pdfDoc.Add(imageTable);
                                     }
@@ -429,7 +421,7 @@ namespace İswitch_IconConfigurator
                     pdfDoc.Add(imgLogo);
                     AddFooter(iTextSharp.text.pdf.BaseFont.CreateFont("Helvetica", BaseFont.CP1252, false), writer.DirectContent, pdfDoc);
 
-                    alltable.DefaultCell.Border = 15;
+                    alltable.DefaultCell.Border = PdfPCell.BOX;
                     alltable.WidthPercentage = 100;
                     // These are relative widths summing to 10.5. Across 523 pt, the 2, 1.5 and 2.5
                     // columns get about 99.6, 74.7 and 124.5 pt.
@@ -443,7 +435,7 @@ namespace İswitch_IconConfigurator
 
                     foreach (var jsontoken in jsonArray)
                     {
-                        MainForm.Product product = ((JObject)jsontoken).ToObject<MainForm.Product>();
+                        Product product = jsontoken.ToObject<Product>();
 
 
                         PdfPCell cell3 = new PdfPCell(new Phrase(product.description));
@@ -539,7 +531,7 @@ namespace İswitch_IconConfigurator
                     // Look through each product's icon information with the foreach loop.
                     foreach (var jsontoken in jsonArray)
                     {
-                        MainForm.Product product = ((JObject)jsontoken).ToObject<MainForm.Product>();
+                        Product product = jsontoken.ToObject<Product>();
                         // A missing iconSize or TextSize counts as empty, as on the per-product
                         // pages above.
                         foreach (var icon in product.iconSize ?? new JArray())

@@ -547,7 +547,7 @@ namespace İswitch_IconConfigurator
                                     // FontSize is parsed with the current culture's number format.
                                     float fontSize = float.Parse(textInfo["FontSize"].ToString());
 
-                                    PdfPCell cells42 = new PdfPCell(new Phrase(textInfo["iconButtonOrder"].ToString().ToString()));
+                                    PdfPCell cells42 = new PdfPCell(new Phrase(textInfo["iconButtonOrder"].ToString()));
                                     cells42.Border = PdfPCell.BOX;
                                     table4.AddCell(cells42);
 
