@@ -8,7 +8,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
-using İswitch_IconConfigurator.Models;
 
 namespace İswitch_IconConfigurator
 {

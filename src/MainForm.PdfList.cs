@@ -1,6 +1,5 @@
 using iTextSharp.text;
 using iTextSharp.text.pdf;
-using İswitch_IconConfigurator.Models;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using WinFormAnimation;
 
 namespace İswitch_IconConfigurator
 {
